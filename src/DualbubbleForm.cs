@@ -1,0 +1,1132 @@
+using System;
+using System.Timers;
+using System.Windows.Forms;
+
+namespace DWL5000_Graphical_Display
+{
+    public partial class DualbubbleForm : System.Windows.Forms.Form
+    {
+		/// <summary>
+		/// Timer handler that refreshes every readout for the one sensor chosen by selected_sensor
+		/// (1 to 4). Any other value leaves the form unchanged. All four sensors share the same
+		/// labels, plots, bubble panels and arrows, so only the selected sensor is shown at a time.
+		/// Each branch runs the same steps in the same order: reference labels, raw-to-degree
+		/// conversion, abs offset, alt-zero reference, RoundOff, wrap folding, range check,
+		/// readouts and plots, bubble, and arrows.
+		/// </summary>
+		private void bubble_Tick(object sender, EventArgs e)
+		{
+			// Sensor 1. The branches for sensors 2 to 4 repeat these steps with their own raw
+			// values, offsets, references and plot timestamps, so a change here has to be made in
+			// all four.
+			if (selected_sensor == 1) {
+				// When alt-zero is on, the sensor's reference is shown beside each of the three
+				// X/Y readout pairs, in the selected unit. When it is off, all six reference
+				// labels are hidden. The unit flags are tested in order and the first true one
+				// wins. If none is true, the reference labels keep their previous text and
+				// visibility.
+				if (MainForm.alt_zero_dual_on == true) {
+					if (MainForm.unit_degree == true) {
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + MainForm.sensor1.alt_value_x.ToString("N4") + "°)";
+						label16.Text = "(Ref.: " + MainForm.sensor1.alt_value_y.ToString("N4") + "°)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + MainForm.sensor1.alt_value_x.ToString("N4") + "°)";
+						label24.Text = "(Ref.: " + MainForm.sensor1.alt_value_y.ToString("N4") + "°)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + MainForm.sensor1.alt_value_x.ToString("N4") + "°)";
+						label32.Text = "(Ref.: " + MainForm.sensor1.alt_value_y.ToString("N4") + "°)";
+					} else if (MainForm.unit_mm == true) {
+						// The reference is converted once and the result is reused for all three
+						// label pairs.
+						double x1 = convert_to_mm(MainForm.sensor1.alt_value_x);
+						double y1 = convert_to_mm(MainForm.sensor1.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x1.ToString("N4") + "mm/M)";
+						label16.Text = "(Ref.: " + y1.ToString("N4") + "mm/M)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x1.ToString("N4") + "mm/M)";
+						label24.Text = "(Ref.: " + y1.ToString("N4") + "mm/M)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x1.ToString("N4") + "mm/M)";
+						label32.Text = "(Ref.: " + y1.ToString("N4") + "mm/M)";
+					} else if (MainForm.unit_inch == true) {
+						double x1 = convert_to_inch(MainForm.sensor1.alt_value_x);
+						double y1 = convert_to_inch(MainForm.sensor1.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x1.ToString("N4") + "In/Ft)";
+						label16.Text = "(Ref.: " + y1.ToString("N4") + "In/Ft)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x1.ToString("N4") + "In/Ft)";
+						label24.Text = "(Ref.: " + y1.ToString("N4") + "In/Ft)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x1.ToString("N4") + "In/Ft)";
+						label32.Text = "(Ref.: " + y1.ToString("N4") + "In/Ft)";
+					} else if (MainForm.unit_arcsec == true) {
+						double x1 = convert_to_arc(MainForm.sensor1.alt_value_x);
+						double y1 = convert_to_arc(MainForm.sensor1.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						// Arc-second values are formatted with DWL5800 as the format string, not
+						// "N4" as the other units use.
+						label15.Text = "(Ref.: " + x1.ToString(DWL5800 + "") + "″)";
+						label16.Text = "(Ref.: " + y1.ToString(DWL5800 + "") + "″)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x1.ToString(DWL5800 + "") + "″)";
+						label24.Text = "(Ref.: " + y1.ToString(DWL5800 + "") + "″)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x1.ToString(DWL5800 + "") + "″)";
+						label32.Text = "(Ref.: " + y1.ToString(DWL5800 + "") + "″)";
+					}
+				} else {
+					label15.Visible = false;
+					label16.Visible = false;
+					label20.Visible = false;
+					label24.Visible = false;
+					label28.Visible = false;
+					label32.Visible = false;
+				}
+				// A raw reading is a count centred on 3000000 with 100000 counts per degree. So
+				// 3012345 becomes 0.12345°, 3000000 becomes 0° and 2950000 becomes -0.5°. The
+				// float literal makes this a floating division, so the fraction of a degree is
+				// kept.
+				RealAngle1X = (AngleValue1_x - 3000000) / 100000f;
+				RealAngle1Y = (AngleValue1_y - 3000000) / 100000f;
+				// The abs labels are shown exactly while this sensor's abs mode is on. This keeps
+				// them matching whether the offset below is subtracted.
+				if (abs1_on) {
+					label18.Visible = true;
+					label19.Visible = true;
+					label14.Visible = true;
+					label23.Visible = true;
+					label27.Visible = true;
+					label31.Visible = true;
+
+					// The abs offset is removed first, then the alt-zero reference. Both happen
+					// before RoundOff and the wrap folding, so the range checks and the bubble see
+					// the fully corrected angle. The cast stores the result back in the float
+					// field.
+					RealAngle1X = (float)(RealAngle1X - abs_meter_value1_offset_x);
+					RealAngle1Y = (float)(RealAngle1Y - abs_meter_value1_offset_y);
+				} else {
+					label18.Visible = false;
+					label19.Visible = false;
+					label14.Visible = false;
+					label23.Visible = false;
+					label27.Visible = false;
+					label31.Visible = false;
+				}
+				//altzero dual
+				if (MainForm.alt_zero_dual_on == true) {
+					// The alt-zero reference is subtracted in degrees. The Ref. labels above show
+					// the same values converted to the selected unit.
+					RealAngle1X = (float)(RealAngle1X - MainForm.sensor1.alt_value_x);
+					RealAngle1Y = (float)(RealAngle1Y - MainForm.sensor1.alt_value_y);
+				}
+				//end of altzero dual
+				RealAngle1X = RoundOff(RealAngle1X);
+				RealAngle1Y = RoundOff(RealAngle1Y);
+				// Folds a wrapped X angle back toward zero. The else-if chain applies only the
+				// first range that matches. For example, 185 becomes 5, 355 becomes -5, -175
+				// becomes 5 and -90 becomes 90. A value of exactly 270 matches the first range and
+				// becomes 90. Angles outside every listed range pass through unchanged and are
+				// left to the max_value check.
+				if ((RealAngle1X >= 180) & (RealAngle1X <= 270))
+					RealAngle1X = (RealAngle1X - 180);
+				else if ((RealAngle1X >= -270) & (RealAngle1X <= -360))
+					RealAngle1X = (RealAngle1X + 360);
+				else if ((RealAngle1X >= 270) & (RealAngle1X <= 360))
+					RealAngle1X = (RealAngle1X - 360);
+				else if ((RealAngle1X >= -180) & (RealAngle1X <= -90))
+					RealAngle1X = (RealAngle1X + 180);
+				// Same folding as X, applied to Y. The two chains have to stay alike so both axes
+				// wrap the same way.
+				if ((RealAngle1Y >= 180) & (RealAngle1Y <= 270))
+					RealAngle1Y = (RealAngle1Y - 180);
+				else if ((RealAngle1Y >= -270) & (RealAngle1Y <= -360))
+					RealAngle1Y = RealAngle1Y + 360;
+				else if ((RealAngle1Y >= 270) & (RealAngle1Y <= 360))
+					RealAngle1Y = RealAngle1Y - 360;
+				else if ((RealAngle1Y >= -180) & (RealAngle1Y <= -90))
+					RealAngle1Y = RealAngle1Y + 180;
+				// If either axis is beyond max_value, both axes are blanked with dashes and the
+				// three warning labels are shown. On such a tick nothing is appended to the plots.
+				// The bubble, its readout position, the panels and the arrows keep whatever they
+				// showed on the last in-range tick.
+				if ((System.Math.Abs(RealAngle1X) > max_value) | (System.Math.Abs(RealAngle1Y) > max_value)) {
+					label1.Visible = true;
+					label6.Visible = true;
+					label10.Visible = true;
+					AngleXout.Text = "X: --.---";
+					label29.Text = "X: --.---";
+					label21.Text = "X: --.---";
+					AngleYout.Text = "Y: --.---";
+					label25.Text = "Y: --.---";
+					label26.Text = "Y: --.---";
+					// label12 and label9 are the bubble readouts. They are dashed too, because
+					// their panels are not hidden here and would otherwise show the last valid
+					// value.
+					label12.Text = "X: --.---" + "    Y: --.---";
+					label9.Text = "X: --.---" + "    Y: --.---";
+					// runlabel is written only in this out-of-range path in this handler. Ticks
+					// with an in-range reading leave its text as it was.
+					runlabel.Text = "X: --.---" + "    Y: --.---";
+				} else {
+					label1.Visible = false;
+					label6.Visible = false;
+					label10.Visible = false;
+					if (MainForm.unit_degree) {
+						AngleXout.Text = "X: " + RealAngle1X.ToString("N4") + "°";
+						label29.Text = "X: " + RealAngle1X.ToString("N4") + "°";
+						label21.Text = "X: " + RealAngle1X.ToString("N4") + "°";
+						TimeSpan span3 = DateTime.Now - put3_graph_time;
+						// The plot receives the angle in degrees in every unit branch; only the
+						// text labels are converted. The second argument is the Milliseconds
+						// component of the time since this axis last plotted, scaled by 0.001. For
+						// example, 250 ms passes 0.25.
+						waveformPlot1.PlotYAppend(RealAngle1X, span3.Milliseconds * 0.001);
+						// Resetting the timestamp right after the append makes the next interval
+						// start here. put3 and put4 belong to sensor 1 only. Each sensor has its
+						// own pair, so after a switch the interval runs from that sensor's own
+						// last append.
+						put3_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + RealAngle1Y.ToString("N4") + "°";
+						label25.Text = "Y: " + RealAngle1Y.ToString("N4") + "°";
+						label26.Text = "Y: " + RealAngle1Y.ToString("N4") + "°";
+						TimeSpan span4 = DateTime.Now - put4_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle1Y, span4.Milliseconds * 0.001);
+						put4_graph_time = DateTime.Now;
+					} else if (MainForm.unit_mm) {
+						// The mm/m text is convert_to_mm applied to the final degree value. The
+						// plotted value below stays in degrees.
+						double x1_mm = convert_to_mm(RealAngle1X);
+						double y1_mm = convert_to_mm(RealAngle1Y);
+						AngleXout.Text = "X: " + x1_mm.ToString("N4") + "mm/M";
+						label29.Text = "X: " + x1_mm.ToString("N4") + "mm/M";
+						label21.Text = "X: " + x1_mm.ToString("N4") + "mm/M";
+						TimeSpan span3 = DateTime.Now - put3_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle1X, span3.Milliseconds * 0.001);
+						put3_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y1_mm.ToString("N4") + "mm/M";
+						label25.Text = "Y: " + y1_mm.ToString("N4") + "mm/M";
+						label26.Text = "Y: " + y1_mm.ToString("N4") + "mm/M";
+						TimeSpan span4 = DateTime.Now - put4_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle1Y, span4.Milliseconds * 0.001);
+						put4_graph_time = DateTime.Now;
+					} else if (MainForm.unit_inch) {
+						// The in/ft text is convert_to_inch applied to the final degree value. The
+						// plotted value stays in degrees.
+						double x1_inch = convert_to_inch(RealAngle1X);
+						double y1_inch = convert_to_inch(RealAngle1Y);
+						AngleXout.Text = "X: " + x1_inch.ToString("N4") + "In/Ft";
+						label29.Text = "X: " + x1_inch.ToString("N4") + "In/Ft";
+						label21.Text = "X: " + x1_inch.ToString("N4") + "In/Ft";
+						TimeSpan span3 = DateTime.Now - put3_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle1X, span3.Milliseconds * 0.001);
+						put3_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y1_inch.ToString("N4") + "In/Ft";
+						label25.Text = "Y: " + y1_inch.ToString("N4") + "In/Ft";
+						label26.Text = "Y: " + y1_inch.ToString("N4") + "In/Ft";
+						TimeSpan span4 = DateTime.Now - put4_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle1Y, span4.Milliseconds * 0.001);
+						put4_graph_time = DateTime.Now;
+					} else if (MainForm.unit_arcsec) {
+						double x1_arcsec = convert_to_arc(RealAngle1X);
+						double y1_arcsec = convert_to_arc(RealAngle1Y);
+						AngleXout.Text = "X: " + x1_arcsec.ToString(DWL5800 + "") + "″";
+						label29.Text = "X: " + x1_arcsec.ToString(DWL5800 + "") + "″";
+						label21.Text = "X: " + x1_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span3 = DateTime.Now - put3_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle1X, span3.Milliseconds * 0.001);
+						put3_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y1_arcsec.ToString(DWL5800 + "") + "″";
+						label25.Text = "Y: " + y1_arcsec.ToString(DWL5800 + "") + "″";
+						label26.Text = "Y: " + y1_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span4 = DateTime.Now - put4_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle1Y, span4.Milliseconds * 0.001);
+						put4_graph_time = DateTime.Now;
+					}
+					// The ±1° test comes first, so a reading inside both bands always uses the
+					// zoomed panel. A band applies only when both axes are inside it.
+					if ((System.Math.Abs(RealAngle1X) <= 1) & (System.Math.Abs(RealAngle1Y) <= 1)) {
+						panel1.Visible = false;
+						panel2.Visible = false;
+						panel3.Visible = true;
+						// The bubble readout is always in arc-seconds, whatever unit the main
+						// readouts use.
+						label12.Text = "X:" + convert_to_arc(RealAngle1X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle1Y).ToString(DWL5800 + "") + "″";
+						// Zoomed bubble at 160 px per degree, centred at Left 216, Top 224. Y is
+						// negated because screen coordinates grow downward. Y = 1° gives Top
+						// (-16000 + 22400) × 0.01 = 64, and Y = -1° gives 384. X = 1° gives Left
+						// 376, and X = -1° gives 56. The inner int cast truncates toward zero
+						// before the centre is added.
+						pictureBox7.Top = (int)((-(int)(RealAngle1Y * 4 * 4000) + 22400) * 0.01);
+						pictureBox7.Left = (int)(((int)(RealAngle1X * 4 * 4000) + 21600) * 0.01);
+						// The readout label follows the bubble and sits 20 px above and 20 px left
+						// of it (2000 × 0.01).
+						label12.Top = (int)((-(int)(RealAngle1Y * 4 * 4000) + 22400 - 2000) * 0.01);
+						label12.Left = (int)(((int)(RealAngle1X * 4 * 4000) + 21600 - 2000) * 0.01);
+					} else if ((System.Math.Abs(RealAngle1X) <= 2) & (System.Math.Abs(RealAngle1Y) <= 2)) {
+						panel1.Visible = false;
+						panel2.Visible = true;
+						panel3.Visible = false;
+						label9.Text = "X:" + convert_to_arc(RealAngle1X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle1Y).ToString(DWL5800 + "") + "″";
+						// Coarser scale for readings between 1° and 2°: 80 px per degree around
+						// the same centre. This puts 2° where 1° lands in the zoomed panel (Left
+						// 376 for X = 2°, Top 64 for Y = 2°). If either axis is beyond 2°, neither
+						// branch runs, and the panels keep their last visibility and positions.
+						pictureBox6.Top = (int)((-(int)(RealAngle1Y * 4 * 2000) + 22400) * 0.01);
+						pictureBox6.Left = (int)(((int)(RealAngle1X * 4 * 2000) + 21600) * 0.01);
+						label9.Top = (int)((-(int)(RealAngle1Y * 4 * 2000) + 22400 - 2000) * 0.01);
+						label9.Left = (int)(((int)(RealAngle1X * 4 * 2000) + 21600 - 2000) * 0.01);
+					}
+					//=== x direction
+					if (RealAngle1X < 0) {
+						arrow1.Visible = true;
+						arrow2.Visible = false;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = false;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = false;
+					} else if (RealAngle1X > 0) {
+						arrow1.Visible = false;
+						arrow2.Visible = true;
+						pictureBox2.Visible = false;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = false;
+						pictureBox9.Visible = true;
+					} else {
+						arrow1.Visible = true;
+						arrow2.Visible = true;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = true;
+					}
+					//=== y direction
+					if (RealAngle1Y < 0) {
+						arrow4.Visible = true;
+						arrow3.Visible = false;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = false;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = false;
+					} else if (RealAngle1Y > 0) {
+						arrow4.Visible = false;
+						arrow3.Visible = true;
+						pictureBox4.Visible = false;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = false;
+						pictureBox11.Visible = true;
+					} else {
+						arrow4.Visible = true;
+						arrow3.Visible = true;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = true;
+					}
+				}
+			} else if (selected_sensor == 2) {
+				if (MainForm.alt_zero_dual_on == true) {
+					if (MainForm.unit_degree == true) {
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + MainForm.sensor2.alt_value_x.ToString("N4") + "°)";
+						label16.Text = "(Ref.: " + MainForm.sensor2.alt_value_y.ToString("N4") + "°)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + MainForm.sensor2.alt_value_x.ToString("N4") + "°)";
+						label24.Text = "(Ref.: " + MainForm.sensor2.alt_value_y.ToString("N4") + "°)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + MainForm.sensor2.alt_value_x.ToString("N4") + "°)";
+						label32.Text = "(Ref.: " + MainForm.sensor2.alt_value_y.ToString("N4") + "°)";
+					} else if (MainForm.unit_mm == true) {
+						double x2 = convert_to_mm(MainForm.sensor2.alt_value_x);
+						double y2 = convert_to_mm(MainForm.sensor2.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x2.ToString("N4") + "mm/M)";
+						label16.Text = "(Ref.: " + y2.ToString("N4") + "mm/M)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x2.ToString("N4") + "mm/M)";
+						label24.Text = "(Ref.: " + y2.ToString("N4") + "mm/M)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x2.ToString("N4") + "mm/M)";
+						label32.Text = "(Ref.: " + y2.ToString("N4") + "mm/M)";
+
+					} else if (MainForm.unit_inch == true) {
+						double x2 = convert_to_inch(MainForm.sensor2.alt_value_x);
+						double y2 = convert_to_inch(MainForm.sensor2.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x2.ToString("N4") + "In/Ft)";
+						label16.Text = "(Ref.: " + y2.ToString("N4") + "In/Ft)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x2.ToString("N4") + "In/Ft)";
+						label24.Text = "(Ref.: " + y2.ToString("N4") + "In/Ft)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x2.ToString("N4") + "In/Ft)";
+						label32.Text = "(Ref.: " + y2.ToString("N4") + "In/Ft)";
+					} else if (MainForm.unit_arcsec == true) {
+						double x2 = convert_to_arc(MainForm.sensor2.alt_value_x);
+						double y2 = convert_to_arc(MainForm.sensor2.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x2.ToString(DWL5800 + "") + "″)";
+						label16.Text = "(Ref.: " + y2.ToString(DWL5800 + "") + "″)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x2.ToString(DWL5800 + "") + "″)";
+						label24.Text = "(Ref.: " + y2.ToString(DWL5800 + "") + "″)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x2.ToString(DWL5800 + "") + "″)";
+						label32.Text = "(Ref.: " + y2.ToString(DWL5800 + "") + "″)";
+					}
+				} else {
+					label15.Visible = false;
+					label16.Visible = false;
+					label20.Visible = false;
+					label24.Visible = false;
+					label28.Visible = false;
+					label32.Visible = false;
+				}
+				// Same centring as sensor 1: 3000000 counts is 0°, and 100000 counts make one
+				// degree.
+				RealAngle2X = (AngleValue2_x - 3000000) / 100000f;
+				RealAngle2Y = (AngleValue2_y - 3000000) / 100000f;
+				if (abs2_on) {
+					label18.Visible = true;
+					label19.Visible = true;
+					label14.Visible = true;
+					label23.Visible = true;
+					label27.Visible = true;
+					label31.Visible = true;
+
+					RealAngle2X = (float)(RealAngle2X - abs_meter_value2_offset_x);
+					RealAngle2Y = (float)(RealAngle2Y - abs_meter_value2_offset_y);
+				} else {
+					label18.Visible = false;
+					label19.Visible = false;
+					label14.Visible = false;
+					label23.Visible = false;
+					label27.Visible = false;
+					label31.Visible = false;
+				}
+				//altzero dual
+				if (MainForm.alt_zero_dual_on == true) {
+					RealAngle2X = (float)(RealAngle2X - MainForm.sensor2.alt_value_x);
+					RealAngle2Y = (float)(RealAngle2Y - MainForm.sensor2.alt_value_y);
+				}
+				//end of altzero dual
+				RealAngle2X = RoundOff(RealAngle2X);
+				RealAngle2Y = RoundOff(RealAngle2Y);
+
+				if ((RealAngle2X >= 180) & (RealAngle2X <= 270))
+					RealAngle2X = (RealAngle2X - 180);
+				else if ((RealAngle2X >= -270) & (RealAngle2X <= -360))
+					RealAngle2X = (RealAngle2X + 360);
+				else if ((RealAngle2X >= 270) & (RealAngle2X <= 360))
+					RealAngle2X = (RealAngle2X - 360);
+				else if ((RealAngle2X >= -180) & (RealAngle2X <= -90))
+					RealAngle2X = (RealAngle2X + 180);
+				if ((RealAngle2Y >= 180) & (RealAngle2Y <= 270))
+					RealAngle2Y = (RealAngle2Y - 180);
+				else if ((RealAngle2Y >= -270) & (RealAngle2Y <= -360))
+					RealAngle2Y = RealAngle2Y + 360;
+				else if ((RealAngle2Y >= 270) & (RealAngle2Y <= 360))
+					RealAngle2Y = RealAngle2Y - 360;
+				else if ((RealAngle2Y >= -180) & (RealAngle2Y <= -90))
+					RealAngle2Y = RealAngle2Y + 180;
+				// Out-of-range handling is the same as for sensor 1: nothing is plotted, and the
+				// bubble and arrows keep their last state.
+				if ((System.Math.Abs(RealAngle2X) > max_value) | (System.Math.Abs(RealAngle2Y) > max_value)) {
+					label1.Visible = true;
+					label6.Visible = true;
+					label10.Visible = true;
+					AngleXout.Text = "X: --.---";
+					label29.Text = "X: --.---";
+					label21.Text = "X: --.---";
+					AngleYout.Text = "Y: --.---";
+					label25.Text = "Y: --.---";
+					label26.Text = "Y: --.---";
+					label12.Text = "X: --.---" + "    Y: --.---";
+					label9.Text = "X: --.---" + "    Y: --.---";
+					runlabel.Text = "X: --.---" + "    Y: --.---";
+				} else {
+					label1.Visible = false;
+					label6.Visible = false;
+					label10.Visible = false;
+					if (MainForm.unit_degree) {
+						AngleXout.Text = "X: " + RealAngle2X.ToString("N4") + "°";
+						label29.Text = "X: " + RealAngle2X.ToString("N4") + "°";
+						label21.Text = "X: " + RealAngle2X.ToString("N4") + "°";
+						// put5 and put6 time the X and Y plots for sensor 2 only. They are kept
+						// apart from the other sensors' timestamps.
+						TimeSpan span5 = DateTime.Now - put5_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle2X, span5.Milliseconds * 0.001);
+						put5_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + RealAngle2Y.ToString("N4") + "°";
+						label25.Text = "Y: " + RealAngle2Y.ToString("N4") + "°";
+						label26.Text = "Y: " + RealAngle2Y.ToString("N4") + "°";
+						TimeSpan span6 = DateTime.Now - put6_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle2Y, span6.Milliseconds * 0.001);
+						put6_graph_time = DateTime.Now;
+					} else if (MainForm.unit_mm) {
+						double x2_mm = convert_to_mm(RealAngle2X);
+						double y2_mm = convert_to_mm(RealAngle2Y);
+						AngleXout.Text = "X: " + x2_mm.ToString("N4") + "mm/M";
+						label29.Text = "X: " + x2_mm.ToString("N4") + "mm/M";
+						label21.Text = "X: " + x2_mm.ToString("N4") + "mm/M";
+						TimeSpan span5 = DateTime.Now - put5_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle2X, span5.Milliseconds * 0.001);
+						put5_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y2_mm.ToString("N4") + "mm/M";
+						label25.Text = "Y: " + y2_mm.ToString("N4") + "mm/M";
+						label26.Text = "Y: " + y2_mm.ToString("N4") + "mm/M";
+						TimeSpan span6 = DateTime.Now - put6_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle2Y, span6.Milliseconds * 0.001);
+						put6_graph_time = DateTime.Now;
+					} else if (MainForm.unit_inch) {
+						double x2_inch = convert_to_inch(RealAngle2X);
+						double y2_inch = convert_to_inch(RealAngle2Y);
+						AngleXout.Text = "X: " + x2_inch.ToString("N4") + "In/Ft";
+						label29.Text = "X: " + x2_inch.ToString("N4") + "In/Ft";
+						label21.Text = "X: " + x2_inch.ToString("N4") + "In/Ft";
+						TimeSpan span5 = DateTime.Now - put5_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle2X, span5.Milliseconds * 0.001);
+						put5_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y2_inch.ToString("N4") + "In/Ft";
+						label25.Text = "Y: " + y2_inch.ToString("N4") + "In/Ft";
+						label26.Text = "Y: " + y2_inch.ToString("N4") + "In/Ft";
+						TimeSpan span6 = DateTime.Now - put6_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle2Y, span6.Milliseconds * 0.001);
+						put6_graph_time = DateTime.Now;
+					} else if (MainForm.unit_arcsec) {
+						double x2_arcsec = convert_to_arc(RealAngle2X);
+						double y2_arcsec = convert_to_arc(RealAngle2Y);
+						AngleXout.Text = "X: " + x2_arcsec.ToString(DWL5800 + "") + "″";
+						label29.Text = "X: " + x2_arcsec.ToString(DWL5800 + "") + "″";
+						label21.Text = "X: " + x2_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span5 = DateTime.Now - put5_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle2X, span5.Milliseconds * 0.001);
+						put5_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y2_arcsec.ToString(DWL5800 + "") + "″";
+						label25.Text = "Y: " + y2_arcsec.ToString(DWL5800 + "") + "″";
+						label26.Text = "Y: " + y2_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span6 = DateTime.Now - put6_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle2Y, span6.Milliseconds * 0.001);
+						put6_graph_time = DateTime.Now;
+					}
+
+					// Same bubble mapping as sensor 1: 160 px per degree within ±1°, and 80 px per
+					// degree within ±2°.
+					if ((System.Math.Abs(RealAngle2X) <= 1) & (System.Math.Abs(RealAngle2Y) <= 1)) {
+						panel1.Visible = false;
+						panel2.Visible = false;
+						panel3.Visible = true;
+						label12.Text = "X:" + convert_to_arc(RealAngle2X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle2Y).ToString(DWL5800 + "") + "″";
+						pictureBox7.Top = (int)((-(int)(RealAngle2Y * 4 * 4000) + 22400) * 0.01);
+						pictureBox7.Left = (int)(((int)(RealAngle2X * 4 * 4000) + 21600) * 0.01);
+						label12.Top = (int)((-(int)(RealAngle2Y * 4 * 4000) + 22400 - 2000) * 0.01);
+						label12.Left = (int)(((int)(RealAngle2X * 4 * 4000) + 21600 - 2000) * 0.01);
+					} else if ((System.Math.Abs(RealAngle2X) <= 2) & (System.Math.Abs(RealAngle2Y) <= 2)) {
+						panel1.Visible = false;
+						panel2.Visible = true;
+						panel3.Visible = false;
+						label9.Text = "X:" + convert_to_arc(RealAngle2X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle2Y).ToString(DWL5800 + "") + "″";
+						pictureBox6.Top = (int)((-(int)(RealAngle2Y * 4 * 2000) + 22400) * 0.01);
+						pictureBox6.Left = (int)(((int)(RealAngle2X * 4 * 2000) + 21600) * 0.01);
+						label9.Top = (int)((-(int)(RealAngle2Y * 4 * 2000) + 22400 - 2000) * 0.01);
+						label9.Left = (int)(((int)(RealAngle2X * 4 * 2000) + 21600 - 2000) * 0.01);
+					}
+					//=== x direction
+					if (RealAngle2X < 0) {
+						arrow1.Visible = true;
+						arrow2.Visible = false;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = false;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = false;
+					} else if (RealAngle2X > 0) {
+						arrow1.Visible = false;
+						arrow2.Visible = true;
+						pictureBox2.Visible = false;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = false;
+						pictureBox9.Visible = true;
+					} else {
+						arrow1.Visible = true;
+						arrow2.Visible = true;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = true;
+					}
+					//=== y direction
+					if (RealAngle2Y < 0) {
+						arrow4.Visible = true;
+						arrow3.Visible = false;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = false;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = false;
+					} else if (RealAngle2Y > 0) {
+						arrow4.Visible = false;
+						arrow3.Visible = true;
+						pictureBox4.Visible = false;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = false;
+						pictureBox11.Visible = true;
+					} else {
+						arrow4.Visible = true;
+						arrow3.Visible = true;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = true;
+					}
+				}
+			} else if (selected_sensor == 3) {
+				if (MainForm.alt_zero_dual_on == true) {
+					if (MainForm.unit_degree == true) {
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + MainForm.sensor3.alt_value_x.ToString("N4") + "°)";
+						label16.Text = "(Ref.: " + MainForm.sensor3.alt_value_y.ToString("N4") + "°)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + MainForm.sensor3.alt_value_x.ToString("N4") + "°)";
+						label24.Text = "(Ref.: " + MainForm.sensor3.alt_value_y.ToString("N4") + "°)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + MainForm.sensor3.alt_value_x.ToString("N4") + "°)";
+						label32.Text = "(Ref.: " + MainForm.sensor3.alt_value_y.ToString("N4") + "°)";
+					} else if (MainForm.unit_mm == true) {
+						double x3 = convert_to_mm(MainForm.sensor3.alt_value_x);
+						double y3 = convert_to_mm(MainForm.sensor3.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x3.ToString("N4") + "mm/M)";
+						label16.Text = "(Ref.: " + y3.ToString("N4") + "mm/M)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x3.ToString("N4") + "mm/M)";
+						label24.Text = "(Ref.: " + y3.ToString("N4") + "mm/M)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x3.ToString("N4") + "mm/M)";
+						label32.Text = "(Ref.: " + y3.ToString("N4") + "mm/M)";
+
+					} else if (MainForm.unit_inch == true) {
+						double x3 = convert_to_inch(MainForm.sensor3.alt_value_x);
+						double y3 = convert_to_inch(MainForm.sensor3.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x3.ToString("N4") + "In/Ft)";
+						label16.Text = "(Ref.: " + y3.ToString("N4") + "In/Ft)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x3.ToString("N4") + "In/Ft)";
+						label24.Text = "(Ref.: " + y3.ToString("N4") + "In/Ft)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x3.ToString("N4") + "In/Ft)";
+						label32.Text = "(Ref.: " + y3.ToString("N4") + "In/Ft)";
+					} else if (MainForm.unit_arcsec == true) {
+						double x3 = convert_to_arc(MainForm.sensor3.alt_value_x);
+						double y3 = convert_to_arc(MainForm.sensor3.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x3.ToString(DWL5800 + "") + "″)";
+						label16.Text = "(Ref.: " + y3.ToString(DWL5800 + "") + "″)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x3.ToString(DWL5800 + "") + "″)";
+						label24.Text = "(Ref.: " + y3.ToString(DWL5800 + "") + "″)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x3.ToString(DWL5800 + "") + "″)";
+						label32.Text = "(Ref.: " + y3.ToString(DWL5800 + "") + "″)";
+					}
+				} else {
+					label15.Visible = false;
+					label16.Visible = false;
+					label20.Visible = false;
+					label24.Visible = false;
+					label28.Visible = false;
+					label32.Visible = false;
+				}
+				// Same centring as sensor 1: 3000000 counts is 0°, and 100000 counts make one
+				// degree.
+				RealAngle3X = (AngleValue3_x - 3000000) / 100000f;
+				RealAngle3Y = (AngleValue3_y - 3000000) / 100000f;
+				if (abs3_on) {
+					label18.Visible = true;
+					label19.Visible = true;
+					label14.Visible = true;
+					label23.Visible = true;
+					label27.Visible = true;
+					label31.Visible = true;
+
+					RealAngle3X = (float)(RealAngle3X - abs_meter_value3_offset_x);
+					RealAngle3Y = (float)(RealAngle3Y - abs_meter_value3_offset_y);
+				} else {
+					label18.Visible = false;
+					label19.Visible = false;
+					label14.Visible = false;
+					label23.Visible = false;
+					label27.Visible = false;
+					label31.Visible = false;
+				}
+				//altzero dual
+				if (MainForm.alt_zero_dual_on == true) {
+					RealAngle3X = (float)(RealAngle3X - MainForm.sensor3.alt_value_x);
+					RealAngle3Y = (float)(RealAngle3Y - MainForm.sensor3.alt_value_y);
+				}
+				//end of altzero dual
+				RealAngle3X = RoundOff(RealAngle3X);
+				RealAngle3Y = RoundOff(RealAngle3Y);
+				if ((RealAngle3X >= 180) & (RealAngle3X <= 270))
+					RealAngle3X = (RealAngle3X - 180);
+				else if ((RealAngle3X >= -270) & (RealAngle3X <= -360))
+					RealAngle3X = (RealAngle3X + 360);
+				else if ((RealAngle3X >= 270) & (RealAngle3X <= 360))
+					RealAngle3X = (RealAngle3X - 360);
+				else if ((RealAngle3X >= -180) & (RealAngle3X <= -90))
+					RealAngle3X = (RealAngle3X + 180);
+				if ((RealAngle3Y >= 180) & (RealAngle3Y <= 270))
+					RealAngle3Y = (RealAngle3Y - 180);
+				else if ((RealAngle3Y >= -270) & (RealAngle3Y <= -360))
+					RealAngle3Y = RealAngle3Y + 360;
+				else if ((RealAngle3Y >= 270) & (RealAngle3Y <= 360))
+					RealAngle3Y = RealAngle3Y - 360;
+				else if ((RealAngle3Y >= -180) & (RealAngle3Y <= -90))
+					RealAngle3Y = RealAngle3Y + 180;
+				// Out-of-range handling is the same as for sensor 1: nothing is plotted, and the
+				// bubble and arrows keep their last state.
+				if ((System.Math.Abs(RealAngle3X) > max_value) | (System.Math.Abs(RealAngle3Y) > max_value)) {
+					label1.Visible = true;
+					label6.Visible = true;
+					label10.Visible = true;
+					AngleXout.Text = "X: --.---";
+					label29.Text = "X: --.---";
+					label21.Text = "X: --.---";
+					AngleYout.Text = "Y: --.---";
+					label25.Text = "Y: --.---";
+					label26.Text = "Y: --.---";
+					label12.Text = "X: --.---" + "    Y: --.---";
+					label9.Text = "X: --.---" + "    Y: --.---";
+					runlabel.Text = "X: --.---" + "    Y: --.---";
+				} else {
+					label1.Visible = false;
+					label6.Visible = false;
+					label10.Visible = false;
+					if (MainForm.unit_degree) {
+						AngleXout.Text = "X: " + RealAngle3X.ToString("N4") + "°";
+						label29.Text = "X: " + RealAngle3X.ToString("N4") + "°";
+						label21.Text = "X: " + RealAngle3X.ToString("N4") + "°";
+						// put7 and put8 time the X and Y plots for sensor 3 only.
+						TimeSpan span7 = DateTime.Now - put7_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle3X, span7.Milliseconds * 0.001);
+						put7_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + RealAngle3Y.ToString("N4") + "°";
+						label25.Text = "Y: " + RealAngle3Y.ToString("N4") + "°";
+						label26.Text = "Y: " + RealAngle3Y.ToString("N4") + "°";
+						TimeSpan span8 = DateTime.Now - put8_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle3Y, span8.Milliseconds * 0.001);
+						put8_graph_time = DateTime.Now;
+					} else if (MainForm.unit_mm) {
+						double x3_mm = convert_to_mm(RealAngle3X);
+						double y3_mm = convert_to_mm(RealAngle3Y);
+						AngleXout.Text = "X: " + x3_mm.ToString("N4") + "mm/M";
+						label29.Text = "X: " + x3_mm.ToString("N4") + "mm/M";
+						label21.Text = "X: " + x3_mm.ToString("N4") + "mm/M";
+						TimeSpan span7 = DateTime.Now - put7_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle3X, span7.Milliseconds * 0.001);
+						put7_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y3_mm.ToString("N4") + "mm/M";
+						label25.Text = "Y: " + y3_mm.ToString("N4") + "mm/M";
+						label26.Text = "Y: " + y3_mm.ToString("N4") + "mm/M";
+						TimeSpan span8 = DateTime.Now - put8_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle3Y, span8.Milliseconds * 0.001);
+						put8_graph_time = DateTime.Now;
+					} else if (MainForm.unit_inch) {
+						double x3_inch = convert_to_inch(RealAngle3X);
+						double y3_inch = convert_to_inch(RealAngle3Y);
+						AngleXout.Text = "X: " + x3_inch.ToString("N4") + "In/Ft";
+						label29.Text = "X: " + x3_inch.ToString("N4") + "In/Ft";
+						label21.Text = "X: " + x3_inch.ToString("N4") + "In/Ft";
+						TimeSpan span7 = DateTime.Now - put7_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle3X, span7.Milliseconds * 0.001);
+						put7_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y3_inch.ToString("N4") + "In/Ft";
+						label25.Text = "Y: " + y3_inch.ToString("N4") + "In/Ft";
+						label26.Text = "Y: " + y3_inch.ToString("N4") + "In/Ft";
+						TimeSpan span8 = DateTime.Now - put8_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle3Y, span8.Milliseconds * 0.001);
+						put8_graph_time = DateTime.Now;
+					} else if (MainForm.unit_arcsec) {
+						double x3_arcsec = convert_to_arc(RealAngle3X);
+						double y3_arcsec = convert_to_arc(RealAngle3Y);
+						AngleXout.Text = "X: " + x3_arcsec.ToString(DWL5800 + "") + "″";
+						label29.Text = "X: " + x3_arcsec.ToString(DWL5800 + "") + "″";
+						label21.Text = "X: " + x3_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span7 = DateTime.Now - put7_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle3X, span7.Milliseconds * 0.001);
+						put7_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y3_arcsec.ToString(DWL5800 + "") + "″";
+						label25.Text = "Y: " + y3_arcsec.ToString(DWL5800 + "") + "″";
+						label26.Text = "Y: " + y3_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span8 = DateTime.Now - put8_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle3Y, span8.Milliseconds * 0.001);
+						put8_graph_time = DateTime.Now;
+					}
+					if ((System.Math.Abs(RealAngle3X) <= 1) & (System.Math.Abs(RealAngle3Y) <= 1)) {
+						panel1.Visible = false;
+						panel2.Visible = false;
+						panel3.Visible = true;
+						label12.Text = "X:" + convert_to_arc(RealAngle3X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle3Y).ToString(DWL5800 + "") + "″";
+						pictureBox7.Top = (int)((-(int)(RealAngle3Y * 4 * 4000) + 22400) * 0.01);
+						pictureBox7.Left = (int)(((int)(RealAngle3X * 4 * 4000) + 21600) * 0.01);
+						label12.Top = (int)((-(int)(RealAngle3Y * 4 * 4000) + 22400 - 2000) * 0.01);
+						label12.Left = (int)(((int)(RealAngle3X * 4 * 4000) + 21600 - 2000) * 0.01);
+					} else if ((System.Math.Abs(RealAngle3X) <= 2) & (System.Math.Abs(RealAngle3Y) <= 2)) {
+						panel1.Visible = false;
+						panel2.Visible = true;
+						panel3.Visible = false;
+						label9.Text = "X:" + convert_to_arc(RealAngle3X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle3Y).ToString(DWL5800 + "") + "″";
+						pictureBox6.Top = (int)((-(int)(RealAngle3Y * 4 * 2000) + 22400) * 0.01);
+						pictureBox6.Left = (int)(((int)(RealAngle3X * 4 * 2000) + 21600) * 0.01);
+						label9.Top = (int)((-(int)(RealAngle3Y * 4 * 2000) + 22400 - 2000) * 0.01);
+						label9.Left = (int)(((int)(RealAngle3X * 4 * 2000) + 21600 - 2000) * 0.01);
+					}
+					//=== x direction
+					if (RealAngle3X < 0) {
+						arrow1.Visible = true;
+						arrow2.Visible = false;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = false;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = false;
+					} else if (RealAngle3X > 0) {
+						arrow1.Visible = false;
+						arrow2.Visible = true;
+						pictureBox2.Visible = false;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = false;
+						pictureBox9.Visible = true;
+					} else {
+						arrow1.Visible = true;
+						arrow2.Visible = true;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = true;
+					}
+					//=== y direction
+					if (RealAngle3Y < 0) {
+						arrow4.Visible = true;
+						arrow3.Visible = false;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = false;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = false;
+					} else if (RealAngle3Y > 0) {
+						arrow4.Visible = false;
+						arrow3.Visible = true;
+						pictureBox4.Visible = false;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = false;
+						pictureBox11.Visible = true;
+					} else {
+						arrow4.Visible = true;
+						arrow3.Visible = true;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = true;
+					}
+				}
+			} else if (selected_sensor == 4) {
+				if (MainForm.alt_zero_dual_on == true) {
+					if (MainForm.unit_degree == true) {
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + MainForm.sensor4.alt_value_x.ToString("N4") + "°)";
+						label16.Text = "(Ref.: " + MainForm.sensor4.alt_value_y.ToString("N4") + "°)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + MainForm.sensor4.alt_value_x.ToString("N4") + "°)";
+						label24.Text = "(Ref.: " + MainForm.sensor4.alt_value_y.ToString("N4") + "°)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + MainForm.sensor4.alt_value_x.ToString("N4") + "°)";
+						label32.Text = "(Ref.: " + MainForm.sensor4.alt_value_y.ToString("N4") + "°)";
+					} else if (MainForm.unit_mm == true) {
+						double x4 = convert_to_mm(MainForm.sensor4.alt_value_x);
+						double y4 = convert_to_mm(MainForm.sensor4.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x4.ToString("N4") + "mm/M)";
+						label16.Text = "(Ref.: " + y4.ToString("N4") + "mm/M)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x4.ToString("N4") + "mm/M)";
+						label24.Text = "(Ref.: " + y4.ToString("N4") + "mm/M)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x4.ToString("N4") + "mm/M)";
+						label32.Text = "(Ref.: " + y4.ToString("N4") + "mm/M)";
+
+					} else if (MainForm.unit_inch == true) {
+						double x4 = convert_to_inch(MainForm.sensor4.alt_value_x);
+						double y4 = convert_to_inch(MainForm.sensor4.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x4.ToString("N4") + "In/Ft)";
+						label16.Text = "(Ref.: " + y4.ToString("N4") + "In/Ft)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x4.ToString("N4") + "In/Ft)";
+						label24.Text = "(Ref.: " + y4.ToString("N4") + "In/Ft)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x4.ToString("N4") + "In/Ft)";
+						label32.Text = "(Ref.: " + y4.ToString("N4") + "In/Ft)";
+					} else if (MainForm.unit_arcsec == true) {
+						double x4 = convert_to_arc(MainForm.sensor4.alt_value_x);
+						double y4 = convert_to_arc(MainForm.sensor4.alt_value_y);
+						label15.Visible = true;
+						label16.Visible = true;
+						label15.Text = "(Ref.: " + x4.ToString(DWL5800 + "") + "″)";
+						label16.Text = "(Ref.: " + y4.ToString(DWL5800 + "") + "″)";
+						label20.Visible = true;
+						label24.Visible = true;
+						label20.Text = "(Ref.: " + x4.ToString(DWL5800 + "") + "″)";
+						label24.Text = "(Ref.: " + y4.ToString(DWL5800 + "") + "″)";
+						label28.Visible = true;
+						label32.Visible = true;
+						label28.Text = "(Ref.: " + x4.ToString(DWL5800 + "") + "″)";
+						label32.Text = "(Ref.: " + y4.ToString(DWL5800 + "") + "″)";
+					}
+				} else {
+					label15.Visible = false;
+					label16.Visible = false;
+					label20.Visible = false;
+					label24.Visible = false;
+					label28.Visible = false;
+					label32.Visible = false;
+				}
+				// Same centring as sensor 1: 3000000 counts is 0°, and 100000 counts make one
+				// degree.
+				RealAngle4X = (AngleValue4_x - 3000000) / 100000f;
+				RealAngle4Y = (AngleValue4_y - 3000000) / 100000f;
+				if (abs4_on) {
+					label18.Visible = true;
+					label19.Visible = true;
+					label14.Visible = true;
+					label23.Visible = true;
+					label27.Visible = true;
+					label31.Visible = true;
+
+					RealAngle4X = (float)(RealAngle4X - abs_meter_value4_offset_x);
+					RealAngle4Y = (float)(RealAngle4Y - abs_meter_value4_offset_y);
+				} else {
+					label18.Visible = false;
+					label19.Visible = false;
+					label14.Visible = false;
+					label23.Visible = false;
+					label27.Visible = false;
+					label31.Visible = false;
+				}
+				//altzero dual
+				if (MainForm.alt_zero_dual_on == true) {
+					RealAngle4X = (float)(RealAngle4X - MainForm.sensor4.alt_value_x);
+					RealAngle4Y = (float)(RealAngle4Y - MainForm.sensor4.alt_value_y);
+				}
+				//end of altzero dual
+				RealAngle4X = RoundOff(RealAngle4X);
+				RealAngle4Y = RoundOff(RealAngle4Y);
+				if ((RealAngle4X >= 180) & (RealAngle4X <= 270))
+					RealAngle4X = (RealAngle4X - 180);
+				else if ((RealAngle4X >= -270) & (RealAngle4X <= -360))
+					RealAngle4X = (RealAngle4X + 360);
+				else if ((RealAngle4X >= 270) & (RealAngle4X <= 360))
+					RealAngle4X = (RealAngle4X - 360);
+				else if ((RealAngle4X >= -180) & (RealAngle4X <= -90))
+					RealAngle4X = (RealAngle4X + 180);
+				if ((RealAngle4Y >= 180) & (RealAngle4Y <= 270))
+					RealAngle4Y = (RealAngle4Y - 180);
+				else if ((RealAngle4Y >= -270) & (RealAngle4Y <= -360))
+					RealAngle4Y = RealAngle4Y + 360;
+				else if ((RealAngle4Y >= 270) & (RealAngle4Y <= 360))
+					RealAngle4Y = RealAngle4Y - 360;
+				else if ((RealAngle4Y >= -180) & (RealAngle4Y <= -90))
+					RealAngle4Y = RealAngle4Y + 180;
+				// Out-of-range handling is the same as for sensor 1: nothing is plotted, and the
+				// bubble and arrows keep their last state.
+				if ((System.Math.Abs(RealAngle4X) > max_value) | (System.Math.Abs(RealAngle4Y) > max_value)) {
+					label1.Visible = true;
+					label6.Visible = true;
+					label10.Visible = true;
+					AngleXout.Text = "X: --.---";
+					label29.Text = "X: --.---";
+					label21.Text = "X: --.---";
+					AngleYout.Text = "Y: --.---";
+					label25.Text = "Y: --.---";
+					label26.Text = "Y: --.---";
+					label12.Text = "X: --.---" + "    Y: --.---";
+					label9.Text = "X: --.---" + "    Y: --.---";
+					runlabel.Text = "X: --.---" + "    Y: --.---";
+				} else {
+					label1.Visible = false;
+					label6.Visible = false;
+					label10.Visible = false;
+					if (MainForm.unit_degree) {
+						AngleXout.Text = "X: " + RealAngle4X.ToString("N4") + "°";
+						label29.Text = "X: " + RealAngle4X.ToString("N4") + "°";
+						label21.Text = "X: " + RealAngle4X.ToString("N4") + "°";
+						// put9 and put10 time the X and Y plots for sensor 4 only.
+						TimeSpan span9 = DateTime.Now - put9_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle4X, span9.Milliseconds * 0.001);
+						put9_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + RealAngle4Y.ToString("N4") + "°";
+						label25.Text = "Y: " + RealAngle4Y.ToString("N4") + "°";
+						label26.Text = "Y: " + RealAngle4Y.ToString("N4") + "°";
+						TimeSpan span10 = DateTime.Now - put10_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle4Y, span10.Milliseconds * 0.001);
+						put10_graph_time = DateTime.Now;
+					} else if (MainForm.unit_mm) {
+						double x4_mm = convert_to_mm(RealAngle4X);
+						double y4_mm = convert_to_mm(RealAngle4Y);
+						AngleXout.Text = "X: " + x4_mm.ToString("N4") + "mm/M";
+						label29.Text = "X: " + x4_mm.ToString("N4") + "mm/M";
+						label21.Text = "X: " + x4_mm.ToString("N4") + "mm/M";
+						TimeSpan span9 = DateTime.Now - put9_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle4X, span9.Milliseconds * 0.001);
+						put9_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y4_mm.ToString("N4") + "mm/M";
+						label25.Text = "Y: " + y4_mm.ToString("N4") + "mm/M";
+						label26.Text = "Y: " + y4_mm.ToString("N4") + "mm/M";
+						TimeSpan span10 = DateTime.Now - put10_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle4Y, span10.Milliseconds * 0.001);
+						put10_graph_time = DateTime.Now;
+					} else if (MainForm.unit_inch) {
+						double x4_inch = convert_to_inch(RealAngle4X);
+						double y4_inch = convert_to_inch(RealAngle4Y);
+						AngleXout.Text = "X: " + x4_inch.ToString("N4") + "In/Ft";
+						label29.Text = "X: " + x4_inch.ToString("N4") + "In/Ft";
+						label21.Text = "X: " + x4_inch.ToString("N4") + "In/Ft";
+						TimeSpan span9 = DateTime.Now - put9_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle4X, span9.Milliseconds * 0.001);
+						put9_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y4_inch.ToString("N4") + "In/Ft";
+						label25.Text = "Y: " + y4_inch.ToString("N4") + "In/Ft";
+						label26.Text = "Y: " + y4_inch.ToString("N4") + "In/Ft";
+						TimeSpan span10 = DateTime.Now - put10_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle4Y, span10.Milliseconds * 0.001);
+						put10_graph_time = DateTime.Now;
+					} else if (MainForm.unit_arcsec) {
+						double x4_arcsec = convert_to_arc(RealAngle4X);
+						double y4_arcsec = convert_to_arc(RealAngle4Y);
+						AngleXout.Text = "X: " + x4_arcsec.ToString(DWL5800 + "") + "″";
+						label29.Text = "X: " + x4_arcsec.ToString(DWL5800 + "") + "″";
+						label21.Text = "X: " + x4_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span9 = DateTime.Now - put9_graph_time;
+						waveformPlot1.PlotYAppend(RealAngle4X, span9.Milliseconds * 0.001);
+						put9_graph_time = DateTime.Now;
+						AngleYout.Text = "Y: " + y4_arcsec.ToString(DWL5800 + "") + "″";
+						label25.Text = "Y: " + y4_arcsec.ToString(DWL5800 + "") + "″";
+						label26.Text = "Y: " + y4_arcsec.ToString(DWL5800 + "") + "″";
+						TimeSpan span10 = DateTime.Now - put10_graph_time;
+						waveformPlot2.PlotYAppend(RealAngle4Y, span10.Milliseconds * 0.001);
+						put10_graph_time = DateTime.Now;
+					}
+					if ((System.Math.Abs(RealAngle4X) <= 1) & (System.Math.Abs(RealAngle4Y) <= 1)) {
+						panel1.Visible = false;
+						panel2.Visible = false;
+						panel3.Visible = true;
+						label12.Text = "X:" + convert_to_arc(RealAngle4X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle4Y).ToString(DWL5800 + "") + "″";
+						pictureBox7.Top = (int)((-(int)(RealAngle4Y * 4 * 4000) + 22400) * 0.01);
+						pictureBox7.Left = (int)(((int)(RealAngle4X * 4 * 4000) + 21600) * 0.01);
+						label12.Top = (int)((-(int)(RealAngle4Y * 4 * 4000) + 22400 - 2000) * 0.01);
+						label12.Left = (int)(((int)(RealAngle4X * 4 * 4000) + 21600 - 2000) * 0.01);
+					} else if ((System.Math.Abs(RealAngle4X) <= 2) & (System.Math.Abs(RealAngle4Y) <= 2)) {
+						panel1.Visible = false;
+						panel2.Visible = true;
+						panel3.Visible = false;
+						label9.Text = "X:" + convert_to_arc(RealAngle4X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle4Y).ToString(DWL5800 + "") + "″";
+						pictureBox6.Top = (int)((-(int)(RealAngle4Y * 4 * 2000) + 22400) * 0.01);
+						pictureBox6.Left = (int)(((int)(RealAngle4X * 4 * 2000) + 21600) * 0.01);
+						label9.Top = (int)((-(int)(RealAngle4Y * 4 * 2000) + 22400 - 2000) * 0.01);
+						label9.Left = (int)(((int)(RealAngle4X * 4 * 2000) + 21600 - 2000) * 0.01);
+					}
+					//=== x direction
+					if (RealAngle4X < 0) {
+						arrow1.Visible = true;
+						arrow2.Visible = false;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = false;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = false;
+					} else if (RealAngle4X > 0) {
+						arrow1.Visible = false;
+						arrow2.Visible = true;
+						pictureBox2.Visible = false;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = false;
+						pictureBox9.Visible = true;
+					} else {
+						arrow1.Visible = true;
+						arrow2.Visible = true;
+						pictureBox2.Visible = true;
+						pictureBox3.Visible = true;
+						pictureBox8.Visible = true;
+						pictureBox9.Visible = true;
+					}
+					//=== y direction
+					if (RealAngle4Y < 0) {
+						arrow4.Visible = true;
+						arrow3.Visible = false;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = false;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = false;
+					} else if (RealAngle4Y > 0) {
+						arrow4.Visible = false;
+						arrow3.Visible = true;
+						pictureBox4.Visible = false;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = false;
+						pictureBox11.Visible = true;
+					} else {
+						arrow4.Visible = true;
+						arrow3.Visible = true;
+						pictureBox4.Visible = true;
+						pictureBox5.Visible = true;
+						pictureBox10.Visible = true;
+						pictureBox11.Visible = true;
+					}
+				}
+			}
+    }
+	}
+}

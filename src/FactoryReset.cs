@@ -1,0 +1,76 @@
+using System;
+using System.Windows.Forms;
+using NationalInstruments.UI.WindowsForms;
+
+namespace DWL5000_Graphical_Display
+{
+    public partial class FactoryReset : Form
+    {
+
+        public bool reset_on = true;
+        const int max_timer_count = 35;   // this variable is in order to adjust to the timer 2 for reset operation.
+        const int progressbar_divider = 3;       //set the progress bar divider
+
+        MainForm main = new MainForm();
+
+        int button_click_counter = 0;
+
+        public bool reset_step_done = false;
+        public bool reset_entered = false;
+        DateTime start;
+        TimeSpan diff;
+
+        public FactoryReset()
+        {
+            InitializeComponent();
+
+            // Proceed is enabled only when at least one of the four static sensor flags is set.
+            // They are read once here, so a sensor that connects later leaves the button disabled
+            // until the dialog is created again.
+            if(MainForm.sensor1_connected || MainForm.sensor2_connected || MainForm.sensor3_connected || MainForm.sensor4_connected)
+            {
+                btn_proceed_reset.Enabled = true;
+            }
+            else
+            {
+                btn_proceed_reset.Enabled = false;
+            }
+        }//end of FactoryReset
+
+        private void Calibration_Load(object sender, EventArgs e)
+        {
+            
+        }//end of calibration_load
+
+        private void btn_proceed_reset_Click(object sender, EventArgs e)
+        {
+            button_click_counter = button_click_counter + 1;
+
+            timer__reset_count.Enabled = true; //to start the reset count
+            // Each click takes a new start time, so pressing again restarts the measured interval
+            // while the click counter keeps growing.
+            start = System.DateTime.Now;
+          
+        }//end of btn_proceed_reset_Click
+
+        private void timer_count_Tick(object sender, EventArgs e)
+        {
+
+        }//end of timer_count_Tick
+
+        private void button_selectsensor_Click(object sender, EventArgs e)
+        {
+
+        }//end of button_selectsensor_Click
+
+        private void Reset_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.Close();
+        }//end of Reset_FormClosing
+
+        private void button_close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }//end of button_close_Click
+    }//end of partial class
+}//end of namespace
