@@ -3,6 +3,10 @@ using System.Windows.Forms;
 
 namespace DWL5000_Graphical_Display
 {
+    /// <summary>
+    /// Start-up dialog that picks the connection mode, then opens MainForm for USB or Bluetooth and
+    /// SerialInitialization for RS232 or RS485.
+    /// </summary>
     public partial class CommInitialization : Form
     {
         MainForm mainform = new MainForm();
@@ -40,6 +44,8 @@ namespace DWL5000_Graphical_Display
                 // Hidden, not closed: this form is the one passed to Application.Run, and closing
                 // it would end the program.
                 this.Visible = false;
+                // New instances on every click, because a form closed after an earlier click is
+                // disposed and cannot be shown again.
                 mainform = new MainForm();
                 serial_init = new SerialInitialization();
 

@@ -5,7 +5,6 @@ using NationalInstruments.UI;
 
 using System.Management;
 
-using C1.Win.C1Gauge;
 
 namespace DWL5000_Graphical_Display
 {

@@ -1128,5 +1128,368 @@ namespace DWL5000_Graphical_Display
 				}
 			}
     }
+
+		// Sensor shown (1 to 4) and the raw readings that MainForm hands in: 3000000 counts is
+		// 0 degrees and 100000 counts make one degree.
+		public int selected_sensor = 1;
+		public int AngleValue1_x, AngleValue1_y, AngleValue2_x, AngleValue2_y;
+		public int AngleValue3_x, AngleValue3_y, AngleValue4_x, AngleValue4_y;
+		private float RealAngle1X, RealAngle1Y, RealAngle2X, RealAngle2Y, RealAngle3X, RealAngle3Y, RealAngle4X, RealAngle4Y;
+
+		// Absolute level of each sensor: its own zero error in degrees, found by the two-position
+		// procedure and subtracted while absN_on is set.
+		private bool abs1_on, abs2_on, abs3_on, abs4_on;
+		private double abs_meter_value1_offset_x, abs_meter_value1_offset_y, abs_meter_value2_offset_x, abs_meter_value2_offset_y;
+		private double abs_meter_value3_offset_x, abs_meter_value3_offset_y, abs_meter_value4_offset_x, abs_meter_value4_offset_y;
+
+		// Over-range limit in degrees, and the number format of the arc-second readouts.
+		private float max_value = 15;
+		private string DWL5800 = "N1";
+
+		private DateTime put3_graph_time, put4_graph_time, put5_graph_time, put6_graph_time;
+		private DateTime put7_graph_time, put8_graph_time, put9_graph_time, put10_graph_time;
+
+		// Two-position procedure: start of the running step, whether position 1 is done, and the
+		// averages taken.
+		private DateTime start;
+		private bool get_front_done;
+		private const double abs_step_seconds = 3;
+		private double abs_sum_x, abs_sum_y, front_x, front_y;
+		private int abs_samples;
+
+		// Capture: the next grid row, the row after which a CAPTURE goes on, the samples still to
+		// take and the time between them.
+		private int j = 1;
+		private int instant_j;
+		private int samples_left;
+		private TimeSpan capture_interval;
+
+		public DualbubbleForm()
+		{
+			InitializeComponent();
+		}
+
+		private float RoundOff(float value)
+		{
+			return (float)Math.Round(value, 4);
+		}
+
+		// Degrees to mm per metre.
+		private double convert_to_mm(double degrees)
+		{
+			return Math.Tan(degrees * Math.PI / 180) * 1000;
+		}
+
+		// Degrees to inches per foot.
+		private double convert_to_inch(double degrees)
+		{
+			return Math.Tan(degrees * Math.PI / 180) * 12;
+		}
+
+		private double convert_to_arc(double degrees)
+		{
+			return degrees * 3600;
+		}
+
+		// A raw count in degrees, less an abs offset, rounded to float as bubble_Tick computes it.
+		private double to_degrees(int raw, double offset)
+		{
+			return (float)((raw - 3000000) / 100000f - offset);
+		}
+
+		private void DualbubbleForm_Load(object sender, EventArgs e)
+		{
+			comboBox1.Items.AddRange(new object[] { "Degree", "mm/M", "In/Ft", "Arc Second" });
+			timer_update_sensor_connection_Tick(sender, e);
+			put3_graph_time = put4_graph_time = put5_graph_time = put6_graph_time = DateTime.Now;
+			put7_graph_time = put8_graph_time = put9_graph_time = put10_graph_time = DateTime.Now;
+			// The display is live while the freeze switch is off.
+			bubble.Enabled = !switch1.Value;
+		}
+
+		private void set_unit(bool degree, bool mm, bool inch, bool arcsec)
+		{
+			MainForm.unit_degree = degree;
+			MainForm.unit_mm = mm;
+			MainForm.unit_inch = inch;
+			MainForm.unit_arcsec = arcsec;
+		}
+
+		private void comboBox1_TextChanged(object sender, EventArgs e)
+		{
+			// mm/M and In/Ft go through their switches; turning a switch off falls back to degrees.
+			switchconv.Checked = comboBox1.Text == "mm/M";
+			switchconv2.Checked = comboBox1.Text == "In/Ft";
+			if (comboBox1.Text == "Degree")
+				set_unit(true, false, false, false);
+			else if (comboBox1.Text == "Arc Second")
+				set_unit(false, false, false, true);
+		}
+
+		private void switchconv_CheckedChanged(object sender, EventArgs e)
+		{
+			if (switchconv.Checked)
+				set_unit(false, true, false, false);
+			else if (MainForm.unit_mm)
+				set_unit(true, false, false, false);
+		}
+
+		private void switchconv2_CheckedChanged(object sender, EventArgs e)
+		{
+			if (switchconv2.Checked)
+				set_unit(false, false, true, false);
+			else if (MainForm.unit_inch)
+				set_unit(true, false, false, false);
+		}
+
+		private void button2_Click(object sender, EventArgs e)
+		{
+			if (comboBox2.SelectedIndex < 0)
+			{
+				MessageBox.Show("Please select the sensor!!", "LorviNia® DWL5800XY PC SYNC Professional", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+			else
+			{
+				selected_sensor = int.Parse(comboBox2.Text.Substring("Sensor ".Length));
+			}
+		}
+
+		private void timer_update_sensor_connection_Tick(object sender, EventArgs e)
+		{
+			bool[] connected = { MainForm.sensor1_connected, MainForm.sensor2_connected, MainForm.sensor3_connected, MainForm.sensor4_connected };
+			var sensors = new System.Collections.Generic.List<object>();
+			for (int n = 1; n <= 4; n++)
+				if (connected[n - 1])
+					sensors.Add("Sensor " + n);
+			// Rebuilt only when a sensor comes or goes, so a choice in the list is kept.
+			if (!System.Linq.Enumerable.SequenceEqual(sensors, System.Linq.Enumerable.Cast<object>(comboBox2.Items)))
+			{
+				comboBox2.Items.Clear();
+				comboBox2.Items.AddRange(sensors.ToArray());
+			}
+		}
+
+		private void switch1_StateChanged_1(object sender, NationalInstruments.UI.ActionEventArgs e)
+		{
+			// On freezes the display, Off runs it again.
+			bubble.Enabled = !switch1.Value;
+		}
+
+		private void atled_Click(object sender, EventArgs e)
+		{
+			alt.Checked = atled.Value;
+		}
+
+		private void alt_CheckedChanged(object sender, EventArgs e)
+		{
+			if (alt.Checked)
+			{
+				// The present readings, after their abs offsets, become the references, so each
+				// sensor then reads 0.
+				MainForm.sensor1.alt_value_x = to_degrees(AngleValue1_x, abs_meter_value1_offset_x);
+				MainForm.sensor1.alt_value_y = to_degrees(AngleValue1_y, abs_meter_value1_offset_y);
+				MainForm.sensor2.alt_value_x = to_degrees(AngleValue2_x, abs_meter_value2_offset_x);
+				MainForm.sensor2.alt_value_y = to_degrees(AngleValue2_y, abs_meter_value2_offset_y);
+				MainForm.sensor3.alt_value_x = to_degrees(AngleValue3_x, abs_meter_value3_offset_x);
+				MainForm.sensor3.alt_value_y = to_degrees(AngleValue3_y, abs_meter_value3_offset_y);
+				MainForm.sensor4.alt_value_x = to_degrees(AngleValue4_x, abs_meter_value4_offset_x);
+				MainForm.sensor4.alt_value_y = to_degrees(AngleValue4_y, abs_meter_value4_offset_y);
+			}
+			MainForm.alt_zero_dual_on = alt.Checked;
+		}
+
+		private void led1_Click(object sender, EventArgs e)
+		{
+			// Opens the procedure at position 1, for the selected sensor.
+			button6_Click(sender, e);
+			abs_sum_x = abs_sum_y = 0;
+			abs_samples = 0;
+			groupBox3.Visible = true;
+		}
+
+		/// <summary>
+		/// Averages the selected sensor's reading over abs_step_seconds from the START press. Position
+		/// 1 keeps its average; position 2, turned by 180 degrees, tilts equally and oppositely, so
+		/// the mean of the two averages is the sensor's own zero error, which becomes its offset.
+		/// </summary>
+		private void timer_abs_Tick(object sender, EventArgs e)
+		{
+			int raw_x = AngleValue1_x, raw_y = AngleValue1_y;
+			if (selected_sensor == 2) { raw_x = AngleValue2_x; raw_y = AngleValue2_y; }
+			else if (selected_sensor == 3) { raw_x = AngleValue3_x; raw_y = AngleValue3_y; }
+			else if (selected_sensor == 4) { raw_x = AngleValue4_x; raw_y = AngleValue4_y; }
+			abs_sum_x += to_degrees(raw_x, 0);
+			abs_sum_y += to_degrees(raw_y, 0);
+			abs_samples++;
+
+			progressBar1.Value = (int)Math.Min(100, (DateTime.Now - start).TotalSeconds / abs_step_seconds * 100);
+			if (progressBar1.Value < 100)
+				return;
+
+			timer_abs.Enabled = false;
+			double x = abs_sum_x / abs_samples, y = abs_sum_y / abs_samples;
+			abs_sum_x = abs_sum_y = 0;
+			abs_samples = 0;
+			if (!get_front_done)
+			{
+				front_x = x;
+				front_y = y;
+				get_front_done = true;
+				pictureBox13.Visible = false;
+				pictureBox12.Visible = true;
+				label39.Text = "Position 2: Please turn the device by 180 degrees. Press button to start...";
+				button7.Enabled = true;
+				return;
+			}
+			x = (front_x + x) / 2;
+			y = (front_y + y) / 2;
+			if (selected_sensor == 1) { abs_meter_value1_offset_x = x; abs_meter_value1_offset_y = y; abs1_on = true; }
+			else if (selected_sensor == 2) { abs_meter_value2_offset_x = x; abs_meter_value2_offset_y = y; abs2_on = true; }
+			else if (selected_sensor == 3) { abs_meter_value3_offset_x = x; abs_meter_value3_offset_y = y; abs3_on = true; }
+			else if (selected_sensor == 4) { abs_meter_value4_offset_x = x; abs_meter_value4_offset_y = y; abs4_on = true; }
+			groupBox3.Visible = false;
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			// A capture still running is stopped first.
+			button_stop_Click_1(sender, e);
+			Close();
+		}
+
+		/// <summary>
+		/// Captures sampleinput samples, one every durationinput seconds, after the last row
+		/// written.
+		/// </summary>
+		private void button_start_Click_1(object sender, EventArgs e)
+		{
+			button_start.Enabled = false;
+			button_stop.Enabled = true;
+			button_clear.Enabled = false;
+			button_save.Enabled = true;
+
+			j = 1 + instant_j;
+			samples_left = (int)sampleinput.Value;
+			capture_interval = TimeSpan.FromSeconds((double)durationinput.Value);
+			if (backgroundWorker1.IsBusy != true)
+			{
+				backgroundWorker1.RunWorkerAsync();
+			}
+		}
+
+		/// <summary>
+		/// Runs on a worker thread and times the samples; the first is taken one interval after
+		/// CAPTURE. After the last one the worker ends the capture.
+		/// </summary>
+		private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+		{
+			DateTime target_time = DateTime.Now + capture_interval;
+			while (!backgroundWorker1.CancellationPending)
+			{
+				if (DateTime.Now < target_time)
+				{
+					System.Threading.Thread.Sleep(1);
+					continue;
+				}
+				Invoke(new MethodInvoker(take_sample));
+				target_time = DateTime.Now + capture_interval;
+				if (samples_left == 0)
+				{
+					update_button_invoke();
+					break;
+				}
+			}
+			e.Cancel = backgroundWorker1.CancellationPending;
+		}
+
+		/// <summary>
+		/// Writes the sample number, the X and Y readouts as they are shown and a time stamp into
+		/// row j. It runs on the window's thread, so STOP and CLEAR see whole rows.
+		/// </summary>
+		private void take_sample()
+		{
+			// STOP may have come while this sample waited for the window.
+			if (backgroundWorker1.CancellationPending)
+				return;
+			excel_vblock2[j, 0] = j;
+			excel_vblock2[j, 1] = AngleXout.Text.Substring("X: ".Length);
+			excel_vblock2[j, 2] = AngleYout.Text.Substring("Y: ".Length);
+			excel_vblock2[j, 3] = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss.fftt");
+			j = j + 1;
+			samples_left = samples_left - 1;
+		}
+
+		private void update_button_invoke()
+		{
+			if (this.InvokeRequired)
+			{
+				this.Invoke(new update_button_Delegate(this.update_button));
+			}
+			else
+			{
+				this.update_button();
+			}
+		}
+
+		/// <summary>
+		/// End of a capture: CAPTURE goes on after the last row written; SAVE and CLEAR are open.
+		/// </summary>
+		private void update_button()
+		{
+			button_start.Enabled = true;
+			button_stop.Enabled = false;
+			button_save.Enabled = true;
+			button_clear.Enabled = true;
+			instant_j = j - 1;
+		}
+
+		private void button_stop_Click_1(object sender, EventArgs e)
+		{
+			if (backgroundWorker1.IsBusy == true)
+			{
+				backgroundWorker1.CancelAsync();
+			}
+			update_button();
+		}
+
+		private void button_clear_Click_1(object sender, EventArgs e)
+		{
+			button_start.Enabled = true;
+			button_save.Enabled = false;
+			button_clear.Enabled = false;
+			for (int row = 1; row < j; row++)
+			{
+				for (int col = 0; col < 4; col++)
+				{
+					excel_vblock2[row, col] = null;
+				}
+			}
+			j = 1;
+			instant_j = 0;
+		}
+
+		/// <summary>
+		/// Ends any capture, then saves the grid to the file chosen.
+		/// </summary>
+		private void button_save_Click_1(object sender, EventArgs e)
+		{
+			button_stop_Click_1(sender, e);
+			button_save.Enabled = false;
+			saveFileDialog1.DefaultExt = "xls";
+			saveFileDialog1.FileName = "Datalogging.xls";
+			saveFileDialog1.Filter = "Excel Document|*.xls";
+			if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				try
+				{
+					excel_vblock2.SaveGrid(saveFileDialog1.FileName, C1.Win.C1FlexGrid.FileFormatEnum.Excel, new C1.Win.C1FlexGrid.FileFlags());
+					MessageBox.Show("Data is saved");
+				}
+				catch (Exception)
+				{
+					MessageBox.Show("Error!Data unable to save.Same file name in used!Please choose other file name or try it again!");
+				}
+			}
+		}
 	}
 }

@@ -53,6 +53,10 @@ namespace DWL5000_Graphical_Display
             this.progressBar_count.Size = new System.Drawing.Size(863, 23);
             this.progressBar_count.TabIndex = 17;
             // 
+            // timer__reset_count
+            // 
+            this.timer__reset_count.Tick += new System.EventHandler(this.timer_count_Tick);
+            // 
             // btn_proceed_reset
             // 
             this.btn_proceed_reset.Enabled = false;

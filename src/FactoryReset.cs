@@ -14,6 +14,7 @@ namespace DWL5000_Graphical_Display
         MainForm main = new MainForm();
 
         int button_click_counter = 0;
+        int reset_count = 0;
 
         public bool reset_step_done = false;
         public bool reset_entered = false;
@@ -53,9 +54,27 @@ namespace DWL5000_Graphical_Display
           
         }//end of btn_proceed_reset_Click
 
+        /// <summary>
+        /// The first tick sends the reset to the sensors over MainForm's link; the ticks then move
+        /// the bar up to max_timer_count, after which the reset is reported done.
+        /// </summary>
         private void timer_count_Tick(object sender, EventArgs e)
         {
-
+            if (reset_on && !reset_entered)
+            {
+                MainForm.serial_port.WriteLine("RESET");
+                reset_entered = true;
+                label_status.Text = "Resetting the sensor(s)...";
+            }
+            reset_count = reset_count + 1;
+            progressBar_count.Value = Math.Min(progressBar_count.Maximum, progressBar_count.Value + progressbar_divider);
+            if (reset_count >= max_timer_count)
+            {
+                timer__reset_count.Enabled = false;
+                reset_on = false;
+                reset_step_done = true;
+                label_status.Text = "The factory reset of the sensor(s) is done.";
+            }
         }//end of timer_count_Tick
 
         private void button_selectsensor_Click(object sender, EventArgs e)

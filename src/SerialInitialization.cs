@@ -5,6 +5,10 @@ using System.Windows.Forms;
 
 namespace DWL5000_Graphical_Display
 {
+    /// <summary>
+    /// Start-up dialog that records how the sensors are wired, lists the serial ports and hands the
+    /// chosen port to a new MainForm.
+    /// </summary>
     public partial class SerialInitialization : Form
     {
         MainForm main = new MainForm();
@@ -64,7 +68,8 @@ namespace DWL5000_Graphical_Display
 
                 main = new MainForm();
                 // With nothing selected, SelectedItem is null and ToString throws, so the catch
-                // below shows the selection prompt instead of opening a port.
+                // below shows the selection prompt instead of opening a port; it also reports any
+                // serial_initialization failure as this same prompt.
                 main.Port_Name = comboBox_COMPort_list.SelectedItem.ToString();
                 main.serial_initialization();
                 this.Close();

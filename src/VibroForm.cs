@@ -1556,6 +1556,7 @@ namespace DWL5000_Graphical_Display
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "VibroMeter";
             this.TopMost = true;
+            this.Load += new System.EventHandler(this.VibroForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.waveformVibro1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UpperLimit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LowerLimit)).EndInit();
