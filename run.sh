@@ -15,13 +15,13 @@ preload="LD_PRELOAD=$PWD/stubs/sensor/pty_modem.so"
 
 case "${1:-}" in
 test)
-    dotnet build tests/Tests.csproj -nologo -v quiet
+    dotnet build tests/Tests.csproj -nologo -v quiet -clp:ErrorsOnly
     runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
     under_display env "$preload" mono --debug "$runner" tests/bin/Debug/net48/Tests.dll
     ;;
 start)
     shift
-    dotnet build src/DWL5000_Graphical_Display.csproj -nologo -v quiet
+    dotnet build src/DWL5000_Graphical_Display.csproj -nologo -v quiet -clp:ErrorsOnly
     [ $# -gt 0 ] || set -- 1:0.5:-0.25 2:1.5:0.1
     # The stand-in keeps this terminal's input: type new angles (N:X:Y ...) while it runs.
     python3 stubs/sensor/sensor.py "$@" <&0 &
