@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 
@@ -1257,12 +1259,12 @@ namespace DWL5000_Graphical_Display
 		private void timer_update_sensor_connection_Tick(object sender, EventArgs e)
 		{
 			bool[] connected = { MainForm.sensor1_connected, MainForm.sensor2_connected, MainForm.sensor3_connected, MainForm.sensor4_connected };
-			var sensors = new System.Collections.Generic.List<object>();
+			var sensors = new List<object>();
 			for (int n = 1; n <= 4; n++)
 				if (connected[n - 1])
 					sensors.Add("Sensor " + n);
 			// Rebuilt only when a sensor comes or goes, so a choice in the list is kept.
-			if (!System.Linq.Enumerable.SequenceEqual(sensors, System.Linq.Enumerable.Cast<object>(comboBox2.Items)))
+			if (!sensors.SequenceEqual(comboBox2.Items.Cast<object>()))
 			{
 				comboBox2.Items.Clear();
 				comboBox2.Items.AddRange(sensors.ToArray());

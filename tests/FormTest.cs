@@ -83,11 +83,6 @@ public abstract class FormTest : IDisposable
         return (T)target.GetType().GetField(name, Members).GetValue(target);
     }
 
-    protected static void Set(object target, string name, object value)
-    {
-        target.GetType().GetField(name, Members).SetValue(target, value);
-    }
-
     protected static object Call(object target, string name, params object[] args)
     {
         return target.GetType().GetMethod(name, Members).Invoke(target, args);
