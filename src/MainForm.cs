@@ -89,7 +89,7 @@ namespace DWL5000_Graphical_Display
         /// </summary>
         private void timer_read_Tick(object sender, EventArgs e)
         {
-            if (serial_port == null || !serial_port.IsOpen)
+            if (serial_port == null || !serial_port.IsOpen || serial_port.BytesToRead <= 0)
                 return;
             received += serial_port.ReadExisting();
             int end;

@@ -14,13 +14,17 @@ using Xunit;
 public sealed class SensorStandIn : IDisposable
 {
     public const string Link = "/dev/ttyS8";
+    readonly string link;
     readonly Process process;
     readonly List<string> output = new List<string>();
 
-    public SensorStandIn()
+    public SensorStandIn() : this(Link, "1:0.5:-0.25 2:1.5:0.1") { }
+
+    internal SensorStandIn(string link, string angles)
     {
+        this.link = link;
         string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/sensor/sensor.py");
-        process = Process.Start(new ProcessStartInfo("python3", script + " --link " + Link + " 1:0.5:-0.25 2:1.5:0.1")
+        process = Process.Start(new ProcessStartInfo("python3", script + " --link " + link + " " + angles)
         {
             UseShellExecute = false,
             RedirectStandardInput = true,
@@ -28,7 +32,7 @@ public sealed class SensorStandIn : IDisposable
         });
         process.OutputDataReceived += (sender, e) => { lock (output) output.Add(e.Data); };
         process.BeginOutputReadLine();
-        while (!File.Exists(Link))
+        while (!File.Exists(link))
             Thread.Sleep(50);
     }
 
@@ -38,7 +42,7 @@ public sealed class SensorStandIn : IDisposable
     {
         process.Kill();
         process.WaitForExit();
-        File.Delete(Link);
+        File.Delete(link);
     }
 }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO.Ports;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using DWL5000_Graphical_Display;
 using Xunit;
@@ -45,6 +46,18 @@ public class StartTests : FormTest
         Assert.Equal(3010000, bubble.AngleValue2_y);
         Assert.True(MainForm.sensor1_connected && MainForm.sensor2_connected);
         Assert.False(MainForm.sensor3_connected);
+    }
+
+    [Fact]
+    public void The_read_tick_does_not_wait_on_a_link_with_nothing_to_read()
+    {
+        using (new SensorStandIn("/dev/ttyS7", ""))
+        {
+            var main = new MainForm();
+            main.Port_Name = "/dev/ttyS7";
+            main.serial_initialization();
+            Assert.True(Task.Run(() => Call(main, "timer_read_Tick", main, EventArgs.Empty)).Wait(2000));
+        }
     }
 
     MainForm MainWithBubble(out DualbubbleForm bubble)
