@@ -32,9 +32,9 @@ namespace DWL5000_Graphical_Display
 
         private void button_select_Click(object sender, EventArgs e)
         {
-            // The designer sets this placeholder as the initial Text; it stays until an item is
-            // picked.
-            if (comboBox_comm.Text.Equals("Communication Mode"))       
+            // The designer sets the placeholder "Communication Mode" as the initial Text; it, or any
+            // text typed over the list, is no mode.
+            if (!comboBox_comm.Items.Contains(comboBox_comm.Text))       
             {
                 MessageBox.Show("Please select the communication mode!!", "LorviNia® DWL5800XY PC SYNC Professional", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

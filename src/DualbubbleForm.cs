@@ -140,13 +140,13 @@ namespace DWL5000_Graphical_Display
 				RealAngle1X = RoundOff(RealAngle1X);
 				RealAngle1Y = RoundOff(RealAngle1Y);
 				// Folds a wrapped X angle back toward zero. The else-if chain applies only the
-				// first range that matches. For example, 185 becomes 5, 355 becomes -5, -175
-				// becomes 5 and -90 becomes 90. A value of exactly 270 matches the first range and
+				// first range that matches. For example, 185 becomes 5, -350 becomes 10, 355
+				// becomes -5, -175 becomes 5 and -90 becomes 90. A value of exactly 270 matches the first range and
 				// becomes 90. Angles outside every listed range pass through unchanged and are
 				// left to the max_value check.
 				if ((RealAngle1X >= 180) & (RealAngle1X <= 270))
 					RealAngle1X = (RealAngle1X - 180);
-				else if ((RealAngle1X >= -270) & (RealAngle1X <= -360))
+				else if ((RealAngle1X <= -270) & (RealAngle1X >= -360))
 					RealAngle1X = (RealAngle1X + 360);
 				else if ((RealAngle1X >= 270) & (RealAngle1X <= 360))
 					RealAngle1X = (RealAngle1X - 360);
@@ -156,7 +156,7 @@ namespace DWL5000_Graphical_Display
 				// wrap the same way.
 				if ((RealAngle1Y >= 180) & (RealAngle1Y <= 270))
 					RealAngle1Y = (RealAngle1Y - 180);
-				else if ((RealAngle1Y >= -270) & (RealAngle1Y <= -360))
+				else if ((RealAngle1Y <= -270) & (RealAngle1Y >= -360))
 					RealAngle1Y = RealAngle1Y + 360;
 				else if ((RealAngle1Y >= 270) & (RealAngle1Y <= 360))
 					RealAngle1Y = RealAngle1Y - 360;
@@ -443,7 +443,7 @@ namespace DWL5000_Graphical_Display
 
 				if ((RealAngle2X >= 180) & (RealAngle2X <= 270))
 					RealAngle2X = (RealAngle2X - 180);
-				else if ((RealAngle2X >= -270) & (RealAngle2X <= -360))
+				else if ((RealAngle2X <= -270) & (RealAngle2X >= -360))
 					RealAngle2X = (RealAngle2X + 360);
 				else if ((RealAngle2X >= 270) & (RealAngle2X <= 360))
 					RealAngle2X = (RealAngle2X - 360);
@@ -451,7 +451,7 @@ namespace DWL5000_Graphical_Display
 					RealAngle2X = (RealAngle2X + 180);
 				if ((RealAngle2Y >= 180) & (RealAngle2Y <= 270))
 					RealAngle2Y = (RealAngle2Y - 180);
-				else if ((RealAngle2Y >= -270) & (RealAngle2Y <= -360))
+				else if ((RealAngle2Y <= -270) & (RealAngle2Y >= -360))
 					RealAngle2Y = RealAngle2Y + 360;
 				else if ((RealAngle2Y >= 270) & (RealAngle2Y <= 360))
 					RealAngle2Y = RealAngle2Y - 360;
@@ -708,7 +708,7 @@ namespace DWL5000_Graphical_Display
 				RealAngle3Y = RoundOff(RealAngle3Y);
 				if ((RealAngle3X >= 180) & (RealAngle3X <= 270))
 					RealAngle3X = (RealAngle3X - 180);
-				else if ((RealAngle3X >= -270) & (RealAngle3X <= -360))
+				else if ((RealAngle3X <= -270) & (RealAngle3X >= -360))
 					RealAngle3X = (RealAngle3X + 360);
 				else if ((RealAngle3X >= 270) & (RealAngle3X <= 360))
 					RealAngle3X = (RealAngle3X - 360);
@@ -716,7 +716,7 @@ namespace DWL5000_Graphical_Display
 					RealAngle3X = (RealAngle3X + 180);
 				if ((RealAngle3Y >= 180) & (RealAngle3Y <= 270))
 					RealAngle3Y = (RealAngle3Y - 180);
-				else if ((RealAngle3Y >= -270) & (RealAngle3Y <= -360))
+				else if ((RealAngle3Y <= -270) & (RealAngle3Y >= -360))
 					RealAngle3Y = RealAngle3Y + 360;
 				else if ((RealAngle3Y >= 270) & (RealAngle3Y <= 360))
 					RealAngle3Y = RealAngle3Y - 360;
@@ -969,7 +969,7 @@ namespace DWL5000_Graphical_Display
 				RealAngle4Y = RoundOff(RealAngle4Y);
 				if ((RealAngle4X >= 180) & (RealAngle4X <= 270))
 					RealAngle4X = (RealAngle4X - 180);
-				else if ((RealAngle4X >= -270) & (RealAngle4X <= -360))
+				else if ((RealAngle4X <= -270) & (RealAngle4X >= -360))
 					RealAngle4X = (RealAngle4X + 360);
 				else if ((RealAngle4X >= 270) & (RealAngle4X <= 360))
 					RealAngle4X = (RealAngle4X - 360);
@@ -977,7 +977,7 @@ namespace DWL5000_Graphical_Display
 					RealAngle4X = (RealAngle4X + 180);
 				if ((RealAngle4Y >= 180) & (RealAngle4Y <= 270))
 					RealAngle4Y = (RealAngle4Y - 180);
-				else if ((RealAngle4Y >= -270) & (RealAngle4Y <= -360))
+				else if ((RealAngle4Y <= -270) & (RealAngle4Y >= -360))
 					RealAngle4Y = RealAngle4Y + 360;
 				else if ((RealAngle4Y >= 270) & (RealAngle4Y <= 360))
 					RealAngle4Y = RealAngle4Y - 360;

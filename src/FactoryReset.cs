@@ -84,7 +84,8 @@ namespace DWL5000_Graphical_Display
 
         private void Reset_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Close();
+            // The form is closing already; calling Close here would raise this event again.
+            e.Cancel = false;
         }//end of Reset_FormClosing
 
         private void button_close_Click(object sender, EventArgs e)

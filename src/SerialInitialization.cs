@@ -77,6 +77,7 @@ namespace DWL5000_Graphical_Display
             }
             catch (Exception)
             {
+                this.Cursor = Cursors.Default;
                 MessageBox.Show("Please select the COM Port.");
             }
 

@@ -533,93 +533,98 @@ namespace DWL5000_Graphical_Display
 
                         if (s.Hours == 0 && s.Minutes == 0 && s.Seconds == 0 && s.TotalMilliseconds <= 0.1)
                         {
-                            // 864000 samples at 200 ms each is 172800 s, or 48 hours of logging.
-                            // Past that, the else branch ends capture.
-                            if ((switch2.Enabled == true) && (StartToCapture == true) && (h <= 864000))
+                            // The sample is written on the window's thread, so STOP and CLEAR
+                            // see whole rows and the grid is changed only on its own thread.
+                            Invoke(new MethodInvoker(delegate
                             {
-                                if (MainForm.sensor1_connected == true)
+                                // 864000 samples at 200 ms each is 172800 s, or 48 hours of logging.
+                                // Past that, the else branch ends capture.
+                                if ((switch2.Enabled == true) && (StartToCapture == true) && (h <= 864000))
                                 {
-                                    Vibro_sensor1_RealVibro = ((vibro_sensor1_value - offset1) * scale_rate) / 10000;
-                                    excel_vblock3[j, 1 + (k * 6)] = Vibro_sensor1_RealVibro.ToString("N3");
+                                    if (MainForm.sensor1_connected == true)
+                                    {
+                                        Vibro_sensor1_RealVibro = ((vibro_sensor1_value - offset1) * scale_rate) / 10000;
+                                        excel_vblock3[j, 1 + (k * 6)] = Vibro_sensor1_RealVibro.ToString("N3");
 
-                                }
-                                else
-                                {
-                                    excel_vblock3[j, 1 + (k * 6)] = "---";
-                                }
+                                    }
+                                    else
+                                    {
+                                        excel_vblock3[j, 1 + (k * 6)] = "---";
+                                    }
 
-                                if (MainForm.sensor2_connected == true)
-                                {
-                                    Vibro_sensor2_RealVibro = ((vibro_sensor2_value - offset2) * scale_rate) / 10000;
-                                    excel_vblock3[j, 2 + (k * 6)] = Vibro_sensor2_RealVibro.ToString("N3");
-                                }
-                                else
-                                {
-                                    excel_vblock3[j, 2 + (k * 6)] = "---";
-                                }
-                                if (MainForm.sensor3_connected == true)
-                                {
-                                    Vibro_sensor3_RealVibro = ((vibro_sensor3_value - offset3) * scale_rate) / 10000;
-                                    excel_vblock3[j, 3 + (k * 6)] = Vibro_sensor3_RealVibro.ToString("N3");
-                                }
-                                else
-                                {
-                                    excel_vblock3[j, 3 + (k * 6)] = "---";
-                                }
+                                    if (MainForm.sensor2_connected == true)
+                                    {
+                                        Vibro_sensor2_RealVibro = ((vibro_sensor2_value - offset2) * scale_rate) / 10000;
+                                        excel_vblock3[j, 2 + (k * 6)] = Vibro_sensor2_RealVibro.ToString("N3");
+                                    }
+                                    else
+                                    {
+                                        excel_vblock3[j, 2 + (k * 6)] = "---";
+                                    }
+                                    if (MainForm.sensor3_connected == true)
+                                    {
+                                        Vibro_sensor3_RealVibro = ((vibro_sensor3_value - offset3) * scale_rate) / 10000;
+                                        excel_vblock3[j, 3 + (k * 6)] = Vibro_sensor3_RealVibro.ToString("N3");
+                                    }
+                                    else
+                                    {
+                                        excel_vblock3[j, 3 + (k * 6)] = "---";
+                                    }
 
-                                if (MainForm.sensor4_connected == true)
-                                {
-                                    Vibro_sensor4_RealVibro = ((vibro_sensor4_value - offset4) * scale_rate) / 10000;
-                                    excel_vblock3[j, 4 + (k * 6)] = Vibro_sensor4_RealVibro.ToString("N3");
-                                }
-                                else
-                                {
-                                       excel_vblock3[j, 4 + (k * 6)] = "---";
-                                }
+                                    if (MainForm.sensor4_connected == true)
+                                    {
+                                        Vibro_sensor4_RealVibro = ((vibro_sensor4_value - offset4) * scale_rate) / 10000;
+                                        excel_vblock3[j, 4 + (k * 6)] = Vibro_sensor4_RealVibro.ToString("N3");
+                                    }
+                                    else
+                                    {
+                                           excel_vblock3[j, 4 + (k * 6)] = "---";
+                                    }
                                 
                                  
-                                // Row 55999 of each block is filled with ">>" markers instead of
-                                // data, and logging moves to the next six-column block. j is set
-                                // to 0 so that the increment below puts the next sample on row 1.
-                                // h is not advanced on marker rows, so sample numbers stay
-                                // consecutive across blocks.
-                                if (j % 55999 == 0)
-                                {
-                                    excel_vblock3[j, 1 + (k * 6)] = ">>";
-                                    excel_vblock3[j, 2 + (k * 6)] = ">>";
-                                    excel_vblock3[j, 3 + (k * 6)] = ">>";
-                                    excel_vblock3[j, 4 + (k * 6)] = ">>";
-                                    excel_vblock3[j, 5 + (k * 6)] = ">>";
-                                    excel_vblock3[j, 6 + (k * 6)] = ">>";
+                                    // Row 55999 of each block is filled with ">>" markers instead of
+                                    // data, and logging moves to the next six-column block. j is set
+                                    // to 0 so that the increment below puts the next sample on row 1.
+                                    // h is not advanced on marker rows, so sample numbers stay
+                                    // consecutive across blocks.
+                                    if (j % 55999 == 0)
+                                    {
+                                        excel_vblock3[j, 1 + (k * 6)] = ">>";
+                                        excel_vblock3[j, 2 + (k * 6)] = ">>";
+                                        excel_vblock3[j, 3 + (k * 6)] = ">>";
+                                        excel_vblock3[j, 4 + (k * 6)] = ">>";
+                                        excel_vblock3[j, 5 + (k * 6)] = ">>";
+                                        excel_vblock3[j, 6 + (k * 6)] = ">>";
 
-                                    k = k + 1;
-                                    j = 0;
+                                        k = k + 1;
+                                        j = 0;
+                                    }
+                                    else
+                                    {
+                                            // Column k*6 holds the running sample number h. That
+                                            // number is global across blocks, unlike j, which is the
+                                            // row within the current block.
+                                            excel_vblock3[j, (k * 6)] = h;
+                                            excel_vblock3[j, 5 + (k * 6)] = (DateTime.Now).ToString("yyyy.MM.dd HH:mm:ss.fftt");
+                                        h = h + 1;
+                                    }
+                                
+                                    j = j + 1;
+                                    // The next target is measured from now rather than from the
+                                    // previous target, so any lateness in this pass delays all later
+                                    // samples.
+                                    target_time = DateTime.Now + Interval_fixed;
                                 }
                                 else
                                 {
-                                        // Column k*6 holds the running sample number h. That
-                                        // number is global across blocks, unlike j, which is the
-                                        // row within the current block.
-                                        excel_vblock3[j, (k * 6)] = h;
-                                        excel_vblock3[j, 5 + (k * 6)] = (DateTime.Now).ToString("yyyy.MM.dd HH:mm:ss.fftt");
-                                    h = h + 1;
+                                    if (h > 864000)
+                                    {
+                                        // Capture is ended through the UI thread once the sample limit
+                                        // has been reached.
+                                        update_button_invoke();
+                                    }
                                 }
-                                
-                                j = j + 1;
-                                // The next target is measured from now rather than from the
-                                // previous target, so any lateness in this pass delays all later
-                                // samples.
-                                target_time = DateTime.Now + Interval_fixed;
-                            }
-                            else
-                            {
-                                if (h > 864000)
-                                {
-                                    // Capture is ended through the UI thread once the sample limit
-                                    // has been reached.
-                                    update_button_invoke();
-                                }
-                            }
+                            }));
                         }
                     }
                     catch (Exception ex)
@@ -694,6 +699,7 @@ namespace DWL5000_Graphical_Display
                 {
                     for (int i = 0; i < 55999; i++)
                     {
+                        excel_vblock3[i + 1, (n * 6)] = null;
                         excel_vblock3[i + 1, 1 + (n * 6)] = null;
                         excel_vblock3[i + 1, 2 + (n * 6)] = null;
                         excel_vblock3[i + 1, 3 + (n * 6)] = null;
@@ -712,6 +718,7 @@ namespace DWL5000_Graphical_Display
                 h_6 = 1;
                 h_7 = 1; 
                 j = 1;
+                k = 0;
                 instant_j = 0;
             }
             catch (Exception ex)
@@ -749,6 +756,7 @@ namespace DWL5000_Graphical_Display
         /// </summary>
         private void button_save_Click(object sender, System.EventArgs e)
         {
+            button_stop_Click(sender, e);
             button_save.Enabled = false;
             StartToCapture = false;
             button_start.Enabled = true;
@@ -771,9 +779,11 @@ namespace DWL5000_Graphical_Display
                 }
                 catch (Exception ff)
                 {
+                    this.Cursor = Cursors.Default;
                     System.Windows.Forms.MessageBox.Show("Error!Data unable to save.Same file name in used!Please choose other file name or try it again!");
                 }
             }
+            saveFileDialog.Dispose();
         }
 
         /// <summary>
@@ -1070,8 +1080,8 @@ namespace DWL5000_Graphical_Display
             this.knob1.Range = new NationalInstruments.UI.Range(1D, 2D);
             this.knob1.Size = new System.Drawing.Size(120, 120);
             this.knob1.TabIndex = 82;
-            this.knob1.Value = 1D;
             this.knob1.AfterChangeValue += new NationalInstruments.UI.AfterChangeNumericValueEventHandler(this.knob1_AfterChangeValue);
+            this.knob1.Value = 1D;
             // 
             // button6
             // 

@@ -49,8 +49,12 @@ public class DualbubbleFormTests : FormTest
     }
 
     [Fact]
-    public void A_reading_beyond_the_range_shows_dashes_and_the_warning()
+    public void A_wrapped_reading_is_folded_and_one_beyond_the_range_shows_dashes_and_the_warning()
     {
+        Hand_in(-350, -355);
+        Assert.Equal("X: 10.0000°", Text_of("AngleXout"));
+        Assert.Equal("Y: 5.0000°", Text_of("AngleYout"));
+
         Hand_in(16, 0.1);
         Assert.Equal("X: --.---", Text_of("AngleXout"));
         Assert.Equal("Y: --.---", Text_of("AngleYout"));

@@ -98,6 +98,27 @@ public abstract class FormTest : IDisposable
         Call(Get<Control>(target, control), "OnClick", EventArgs.Empty);
     }
 
+    /// <summary>Runs what opens modal windows, closing each one; gives their titles.</summary>
+    protected static List<string> Dismissing(Action open)
+    {
+        var before = Application.OpenForms.Cast<Form>().ToList();
+        var titles = new List<string>();
+        using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Except(before).ToList())
+                {
+                    titles.Add(form.Text);
+                    form.Close();
+                }
+            };
+            timer.Start();
+            open();
+        }
+        return titles;
+    }
+
     /// <summary>Runs the message loop until the condition holds; false if it never does.</summary>
     protected static bool Pump(Func<bool> condition, int seconds = 10)
     {

@@ -14,8 +14,14 @@ public class StartTests : FormTest
     {
         var dialog = new CommInitialization();
         dialog.Show();
+        var select = Get<Button>(dialog, "button_select");
+        // Text typed over the list is no mode: the dialog warns and stays.
+        Get<ComboBox>(dialog, "comboBox_comm").Text = "Blue";
+        Assert.Equal(new[] { "LorviNia® DWL5800XY PC SYNC Professional" }, Dismissing(select.PerformClick));
+        Assert.True(dialog.Visible);
+
         Get<ComboBox>(dialog, "comboBox_comm").Text = "Bluetooth";
-        Get<Button>(dialog, "button_select").PerformClick();
+        select.PerformClick();
 
         var main = Get<MainForm>(dialog, "mainform");
         Assert.False(dialog.Visible);

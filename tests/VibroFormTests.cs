@@ -40,7 +40,7 @@ public class VibroFormTests : FormTest
     }
 
     [Fact]
-    public void Start_logs_rows_stop_and_continue_goes_on_and_clear_empties_them()
+    public void Start_logs_rows_stop_or_save_then_continue_goes_on_and_clear_empties_them()
     {
         var grid = Get<C1FlexGrid>(vibro, "excel_vblock3");
         var start = Get<Button>(vibro, "button_start");
@@ -64,6 +64,15 @@ public class VibroFormTests : FormTest
             Assert.Equal("0.000", grid[last + 1, 1]);
             Assert.Equal("---", grid[last + 1, 2]);
             Assert.StartsWith(DateTime.Now.ToString("yyyy.MM.dd"), (string)grid[last + 1, 5]);
+
+            // SAVE stops the logging too; START more than a second later goes on after it.
+            Dismissing(Get<Button>(vibro, "button_save").PerformClick);
+            Pump(() => false, 2);
+            while (grid[last + 1, 0] != null)
+                last++;
+            start.PerformClick();
+            Assert.True(Pump(() => grid[last + 1, 0] != null));
+            Assert.Equal((long)(last + 1), grid[last + 1, 0]);
             Get<Button>(vibro, "button_stop").PerformClick();
 
             Get<Button>(vibro, "button_clear").PerformClick();

@@ -133,7 +133,7 @@ namespace NationalInstruments.UI.WindowsForms
         }
 
         public string Caption { get; set; }
-        public virtual void BeginInit() { }
+        public void BeginInit() { }
         public virtual void EndInit() { }
     }
 
@@ -281,7 +281,6 @@ namespace NationalInstruments.UI.WindowsForms
     {
         const double Sweep = 270;
         double value;
-        bool initializing, changedWhileInitializing;
 
         public Range Range { get; set; } = new Range(0, 10);
         public event AfterChangeNumericValueEventHandler AfterChangeValue;
@@ -293,10 +292,7 @@ namespace NationalInstruments.UI.WindowsForms
             {
                 this.value = Math.Max(Range.Minimum, Math.Min(Range.Maximum, value));
                 Invalidate();
-                // A value set while the form initializes is announced once its handlers are joined.
-                if (initializing)
-                    changedWhileInitializing = true;
-                else if (AfterChangeValue != null)
+                if (AfterChangeValue != null)
                     AfterChangeValue(this, new AfterChangeNumericValueEventArgs(this.value));
             }
         }
@@ -308,15 +304,6 @@ namespace NationalInstruments.UI.WindowsForms
                 int side = Math.Min(Width, Height - 16) - 1;
                 return new Rectangle((Width - side) / 2, 16, side, side);
             }
-        }
-
-        public override void BeginInit() { initializing = true; }
-
-        public override void EndInit()
-        {
-            initializing = false;
-            if (changedWhileInitializing)
-                Value = value;
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
