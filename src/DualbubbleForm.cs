@@ -141,9 +141,9 @@ namespace DWL5000_Graphical_Display
 				RealAngle1Y = RoundOff(RealAngle1Y);
 				// Folds a wrapped X angle back toward zero. The else-if chain applies only the
 				// first range that matches. For example, 185 becomes 5, -350 becomes 10, 355
-				// becomes -5, -175 becomes 5 and -90 becomes 90. A value of exactly 270 matches the first range and
-				// becomes 90. Angles outside every listed range pass through unchanged and are
-				// left to the max_value check.
+				// becomes -5, -175 becomes 5 and -90 becomes 90. A value of exactly 270 matches
+				// the first range and becomes 90. Angles outside every listed range pass through
+				// unchanged and are left to the max_value check.
 				if ((RealAngle1X >= 180) & (RealAngle1X <= 270))
 					RealAngle1X = (RealAngle1X - 180);
 				else if ((RealAngle1X <= -270) & (RealAngle1X >= -360))
