@@ -1,10 +1,5 @@
 using System;
-using System.Drawing.Imaging;
 using System.Windows.Forms;
-using NationalInstruments.UI;
-
-using System.Management;
-
 
 namespace DWL5000_Graphical_Display
 {

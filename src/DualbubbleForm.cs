@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Timers;
 using System.Windows.Forms;
 
 namespace DWL5000_Graphical_Display

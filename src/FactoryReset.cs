@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using NationalInstruments.UI.WindowsForms;
 
 namespace DWL5000_Graphical_Display
 {

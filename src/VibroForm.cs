@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace DWL5000_Graphical_Display
