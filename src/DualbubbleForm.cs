@@ -77,18 +77,18 @@ namespace DWL5000_Graphical_Display
 						double y1 = convert_to_arc(MainForm.sensor1.alt_value_y);
 						label15.Visible = true;
 						label16.Visible = true;
-						// Arc-second values are formatted with DWL5800 as the format string, not
-						// "N4" as the other units use.
-						label15.Text = "(Ref.: " + x1.ToString(DWL5800 + "") + "″)";
-						label16.Text = "(Ref.: " + y1.ToString(DWL5800 + "") + "″)";
+						// Arc-second values are formatted with arcsec_format, not "N4" as the other
+						// units use.
+						label15.Text = "(Ref.: " + x1.ToString(arcsec_format) + "″)";
+						label16.Text = "(Ref.: " + y1.ToString(arcsec_format) + "″)";
 						label20.Visible = true;
 						label24.Visible = true;
-						label20.Text = "(Ref.: " + x1.ToString(DWL5800 + "") + "″)";
-						label24.Text = "(Ref.: " + y1.ToString(DWL5800 + "") + "″)";
+						label20.Text = "(Ref.: " + x1.ToString(arcsec_format) + "″)";
+						label24.Text = "(Ref.: " + y1.ToString(arcsec_format) + "″)";
 						label28.Visible = true;
 						label32.Visible = true;
-						label28.Text = "(Ref.: " + x1.ToString(DWL5800 + "") + "″)";
-						label32.Text = "(Ref.: " + y1.ToString(DWL5800 + "") + "″)";
+						label28.Text = "(Ref.: " + x1.ToString(arcsec_format) + "″)";
+						label32.Text = "(Ref.: " + y1.ToString(arcsec_format) + "″)";
 					}
 				} else {
 					label15.Visible = false;
@@ -245,15 +245,15 @@ namespace DWL5000_Graphical_Display
 					} else if (MainForm.unit_arcsec) {
 						double x1_arcsec = convert_to_arc(RealAngle1X);
 						double y1_arcsec = convert_to_arc(RealAngle1Y);
-						AngleXout.Text = "X: " + x1_arcsec.ToString(DWL5800 + "") + "″";
-						label29.Text = "X: " + x1_arcsec.ToString(DWL5800 + "") + "″";
-						label21.Text = "X: " + x1_arcsec.ToString(DWL5800 + "") + "″";
+						AngleXout.Text = "X: " + x1_arcsec.ToString(arcsec_format) + "″";
+						label29.Text = "X: " + x1_arcsec.ToString(arcsec_format) + "″";
+						label21.Text = "X: " + x1_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span3 = DateTime.Now - put3_graph_time;
 						waveformPlot1.PlotYAppend(RealAngle1X, span3.Milliseconds * 0.001);
 						put3_graph_time = DateTime.Now;
-						AngleYout.Text = "Y: " + y1_arcsec.ToString(DWL5800 + "") + "″";
-						label25.Text = "Y: " + y1_arcsec.ToString(DWL5800 + "") + "″";
-						label26.Text = "Y: " + y1_arcsec.ToString(DWL5800 + "") + "″";
+						AngleYout.Text = "Y: " + y1_arcsec.ToString(arcsec_format) + "″";
+						label25.Text = "Y: " + y1_arcsec.ToString(arcsec_format) + "″";
+						label26.Text = "Y: " + y1_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span4 = DateTime.Now - put4_graph_time;
 						waveformPlot2.PlotYAppend(RealAngle1Y, span4.Milliseconds * 0.001);
 						put4_graph_time = DateTime.Now;
@@ -266,7 +266,7 @@ namespace DWL5000_Graphical_Display
 						panel3.Visible = true;
 						// The bubble readout is always in arc-seconds, whatever unit the main
 						// readouts use.
-						label12.Text = "X:" + convert_to_arc(RealAngle1X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle1Y).ToString(DWL5800 + "") + "″";
+						label12.Text = "X:" + convert_to_arc(RealAngle1X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle1Y).ToString(arcsec_format) + "″";
 						// Zoomed bubble at 160 px per degree, centred at Left 216, Top 224. Y is
 						// negated because screen coordinates grow downward. Y = 1° gives Top
 						// (-16000 + 22400) × 0.01 = 64, and Y = -1° gives 384. X = 1° gives Left
@@ -282,7 +282,7 @@ namespace DWL5000_Graphical_Display
 						panel1.Visible = false;
 						panel2.Visible = true;
 						panel3.Visible = false;
-						label9.Text = "X:" + convert_to_arc(RealAngle1X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle1Y).ToString(DWL5800 + "") + "″";
+						label9.Text = "X:" + convert_to_arc(RealAngle1X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle1Y).ToString(arcsec_format) + "″";
 						// Coarser scale for readings between 1° and 2°: 80 px per degree around
 						// the same centre. This puts 2° where 1° lands in the zoomed panel (Left
 						// 376 for X = 2°, Top 64 for Y = 2°). If either axis is beyond 2°, neither
@@ -390,16 +390,16 @@ namespace DWL5000_Graphical_Display
 						double y2 = convert_to_arc(MainForm.sensor2.alt_value_y);
 						label15.Visible = true;
 						label16.Visible = true;
-						label15.Text = "(Ref.: " + x2.ToString(DWL5800 + "") + "″)";
-						label16.Text = "(Ref.: " + y2.ToString(DWL5800 + "") + "″)";
+						label15.Text = "(Ref.: " + x2.ToString(arcsec_format) + "″)";
+						label16.Text = "(Ref.: " + y2.ToString(arcsec_format) + "″)";
 						label20.Visible = true;
 						label24.Visible = true;
-						label20.Text = "(Ref.: " + x2.ToString(DWL5800 + "") + "″)";
-						label24.Text = "(Ref.: " + y2.ToString(DWL5800 + "") + "″)";
+						label20.Text = "(Ref.: " + x2.ToString(arcsec_format) + "″)";
+						label24.Text = "(Ref.: " + y2.ToString(arcsec_format) + "″)";
 						label28.Visible = true;
 						label32.Visible = true;
-						label28.Text = "(Ref.: " + x2.ToString(DWL5800 + "") + "″)";
-						label32.Text = "(Ref.: " + y2.ToString(DWL5800 + "") + "″)";
+						label28.Text = "(Ref.: " + x2.ToString(arcsec_format) + "″)";
+						label32.Text = "(Ref.: " + y2.ToString(arcsec_format) + "″)";
 					}
 				} else {
 					label15.Visible = false;
@@ -523,15 +523,15 @@ namespace DWL5000_Graphical_Display
 					} else if (MainForm.unit_arcsec) {
 						double x2_arcsec = convert_to_arc(RealAngle2X);
 						double y2_arcsec = convert_to_arc(RealAngle2Y);
-						AngleXout.Text = "X: " + x2_arcsec.ToString(DWL5800 + "") + "″";
-						label29.Text = "X: " + x2_arcsec.ToString(DWL5800 + "") + "″";
-						label21.Text = "X: " + x2_arcsec.ToString(DWL5800 + "") + "″";
+						AngleXout.Text = "X: " + x2_arcsec.ToString(arcsec_format) + "″";
+						label29.Text = "X: " + x2_arcsec.ToString(arcsec_format) + "″";
+						label21.Text = "X: " + x2_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span5 = DateTime.Now - put5_graph_time;
 						waveformPlot1.PlotYAppend(RealAngle2X, span5.Milliseconds * 0.001);
 						put5_graph_time = DateTime.Now;
-						AngleYout.Text = "Y: " + y2_arcsec.ToString(DWL5800 + "") + "″";
-						label25.Text = "Y: " + y2_arcsec.ToString(DWL5800 + "") + "″";
-						label26.Text = "Y: " + y2_arcsec.ToString(DWL5800 + "") + "″";
+						AngleYout.Text = "Y: " + y2_arcsec.ToString(arcsec_format) + "″";
+						label25.Text = "Y: " + y2_arcsec.ToString(arcsec_format) + "″";
+						label26.Text = "Y: " + y2_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span6 = DateTime.Now - put6_graph_time;
 						waveformPlot2.PlotYAppend(RealAngle2Y, span6.Milliseconds * 0.001);
 						put6_graph_time = DateTime.Now;
@@ -543,7 +543,7 @@ namespace DWL5000_Graphical_Display
 						panel1.Visible = false;
 						panel2.Visible = false;
 						panel3.Visible = true;
-						label12.Text = "X:" + convert_to_arc(RealAngle2X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle2Y).ToString(DWL5800 + "") + "″";
+						label12.Text = "X:" + convert_to_arc(RealAngle2X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle2Y).ToString(arcsec_format) + "″";
 						pictureBox7.Top = (int)((-(int)(RealAngle2Y * 4 * 4000) + 22400) * 0.01);
 						pictureBox7.Left = (int)(((int)(RealAngle2X * 4 * 4000) + 21600) * 0.01);
 						label12.Top = (int)((-(int)(RealAngle2Y * 4 * 4000) + 22400 - 2000) * 0.01);
@@ -552,7 +552,7 @@ namespace DWL5000_Graphical_Display
 						panel1.Visible = false;
 						panel2.Visible = true;
 						panel3.Visible = false;
-						label9.Text = "X:" + convert_to_arc(RealAngle2X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle2Y).ToString(DWL5800 + "") + "″";
+						label9.Text = "X:" + convert_to_arc(RealAngle2X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle2Y).ToString(arcsec_format) + "″";
 						pictureBox6.Top = (int)((-(int)(RealAngle2Y * 4 * 2000) + 22400) * 0.01);
 						pictureBox6.Left = (int)(((int)(RealAngle2X * 4 * 2000) + 21600) * 0.01);
 						label9.Top = (int)((-(int)(RealAngle2Y * 4 * 2000) + 22400 - 2000) * 0.01);
@@ -656,16 +656,16 @@ namespace DWL5000_Graphical_Display
 						double y3 = convert_to_arc(MainForm.sensor3.alt_value_y);
 						label15.Visible = true;
 						label16.Visible = true;
-						label15.Text = "(Ref.: " + x3.ToString(DWL5800 + "") + "″)";
-						label16.Text = "(Ref.: " + y3.ToString(DWL5800 + "") + "″)";
+						label15.Text = "(Ref.: " + x3.ToString(arcsec_format) + "″)";
+						label16.Text = "(Ref.: " + y3.ToString(arcsec_format) + "″)";
 						label20.Visible = true;
 						label24.Visible = true;
-						label20.Text = "(Ref.: " + x3.ToString(DWL5800 + "") + "″)";
-						label24.Text = "(Ref.: " + y3.ToString(DWL5800 + "") + "″)";
+						label20.Text = "(Ref.: " + x3.ToString(arcsec_format) + "″)";
+						label24.Text = "(Ref.: " + y3.ToString(arcsec_format) + "″)";
 						label28.Visible = true;
 						label32.Visible = true;
-						label28.Text = "(Ref.: " + x3.ToString(DWL5800 + "") + "″)";
-						label32.Text = "(Ref.: " + y3.ToString(DWL5800 + "") + "″)";
+						label28.Text = "(Ref.: " + x3.ToString(arcsec_format) + "″)";
+						label32.Text = "(Ref.: " + y3.ToString(arcsec_format) + "″)";
 					}
 				} else {
 					label15.Visible = false;
@@ -787,15 +787,15 @@ namespace DWL5000_Graphical_Display
 					} else if (MainForm.unit_arcsec) {
 						double x3_arcsec = convert_to_arc(RealAngle3X);
 						double y3_arcsec = convert_to_arc(RealAngle3Y);
-						AngleXout.Text = "X: " + x3_arcsec.ToString(DWL5800 + "") + "″";
-						label29.Text = "X: " + x3_arcsec.ToString(DWL5800 + "") + "″";
-						label21.Text = "X: " + x3_arcsec.ToString(DWL5800 + "") + "″";
+						AngleXout.Text = "X: " + x3_arcsec.ToString(arcsec_format) + "″";
+						label29.Text = "X: " + x3_arcsec.ToString(arcsec_format) + "″";
+						label21.Text = "X: " + x3_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span7 = DateTime.Now - put7_graph_time;
 						waveformPlot1.PlotYAppend(RealAngle3X, span7.Milliseconds * 0.001);
 						put7_graph_time = DateTime.Now;
-						AngleYout.Text = "Y: " + y3_arcsec.ToString(DWL5800 + "") + "″";
-						label25.Text = "Y: " + y3_arcsec.ToString(DWL5800 + "") + "″";
-						label26.Text = "Y: " + y3_arcsec.ToString(DWL5800 + "") + "″";
+						AngleYout.Text = "Y: " + y3_arcsec.ToString(arcsec_format) + "″";
+						label25.Text = "Y: " + y3_arcsec.ToString(arcsec_format) + "″";
+						label26.Text = "Y: " + y3_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span8 = DateTime.Now - put8_graph_time;
 						waveformPlot2.PlotYAppend(RealAngle3Y, span8.Milliseconds * 0.001);
 						put8_graph_time = DateTime.Now;
@@ -804,7 +804,7 @@ namespace DWL5000_Graphical_Display
 						panel1.Visible = false;
 						panel2.Visible = false;
 						panel3.Visible = true;
-						label12.Text = "X:" + convert_to_arc(RealAngle3X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle3Y).ToString(DWL5800 + "") + "″";
+						label12.Text = "X:" + convert_to_arc(RealAngle3X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle3Y).ToString(arcsec_format) + "″";
 						pictureBox7.Top = (int)((-(int)(RealAngle3Y * 4 * 4000) + 22400) * 0.01);
 						pictureBox7.Left = (int)(((int)(RealAngle3X * 4 * 4000) + 21600) * 0.01);
 						label12.Top = (int)((-(int)(RealAngle3Y * 4 * 4000) + 22400 - 2000) * 0.01);
@@ -813,7 +813,7 @@ namespace DWL5000_Graphical_Display
 						panel1.Visible = false;
 						panel2.Visible = true;
 						panel3.Visible = false;
-						label9.Text = "X:" + convert_to_arc(RealAngle3X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle3Y).ToString(DWL5800 + "") + "″";
+						label9.Text = "X:" + convert_to_arc(RealAngle3X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle3Y).ToString(arcsec_format) + "″";
 						pictureBox6.Top = (int)((-(int)(RealAngle3Y * 4 * 2000) + 22400) * 0.01);
 						pictureBox6.Left = (int)(((int)(RealAngle3X * 4 * 2000) + 21600) * 0.01);
 						label9.Top = (int)((-(int)(RealAngle3Y * 4 * 2000) + 22400 - 2000) * 0.01);
@@ -917,16 +917,16 @@ namespace DWL5000_Graphical_Display
 						double y4 = convert_to_arc(MainForm.sensor4.alt_value_y);
 						label15.Visible = true;
 						label16.Visible = true;
-						label15.Text = "(Ref.: " + x4.ToString(DWL5800 + "") + "″)";
-						label16.Text = "(Ref.: " + y4.ToString(DWL5800 + "") + "″)";
+						label15.Text = "(Ref.: " + x4.ToString(arcsec_format) + "″)";
+						label16.Text = "(Ref.: " + y4.ToString(arcsec_format) + "″)";
 						label20.Visible = true;
 						label24.Visible = true;
-						label20.Text = "(Ref.: " + x4.ToString(DWL5800 + "") + "″)";
-						label24.Text = "(Ref.: " + y4.ToString(DWL5800 + "") + "″)";
+						label20.Text = "(Ref.: " + x4.ToString(arcsec_format) + "″)";
+						label24.Text = "(Ref.: " + y4.ToString(arcsec_format) + "″)";
 						label28.Visible = true;
 						label32.Visible = true;
-						label28.Text = "(Ref.: " + x4.ToString(DWL5800 + "") + "″)";
-						label32.Text = "(Ref.: " + y4.ToString(DWL5800 + "") + "″)";
+						label28.Text = "(Ref.: " + x4.ToString(arcsec_format) + "″)";
+						label32.Text = "(Ref.: " + y4.ToString(arcsec_format) + "″)";
 					}
 				} else {
 					label15.Visible = false;
@@ -1048,15 +1048,15 @@ namespace DWL5000_Graphical_Display
 					} else if (MainForm.unit_arcsec) {
 						double x4_arcsec = convert_to_arc(RealAngle4X);
 						double y4_arcsec = convert_to_arc(RealAngle4Y);
-						AngleXout.Text = "X: " + x4_arcsec.ToString(DWL5800 + "") + "″";
-						label29.Text = "X: " + x4_arcsec.ToString(DWL5800 + "") + "″";
-						label21.Text = "X: " + x4_arcsec.ToString(DWL5800 + "") + "″";
+						AngleXout.Text = "X: " + x4_arcsec.ToString(arcsec_format) + "″";
+						label29.Text = "X: " + x4_arcsec.ToString(arcsec_format) + "″";
+						label21.Text = "X: " + x4_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span9 = DateTime.Now - put9_graph_time;
 						waveformPlot1.PlotYAppend(RealAngle4X, span9.Milliseconds * 0.001);
 						put9_graph_time = DateTime.Now;
-						AngleYout.Text = "Y: " + y4_arcsec.ToString(DWL5800 + "") + "″";
-						label25.Text = "Y: " + y4_arcsec.ToString(DWL5800 + "") + "″";
-						label26.Text = "Y: " + y4_arcsec.ToString(DWL5800 + "") + "″";
+						AngleYout.Text = "Y: " + y4_arcsec.ToString(arcsec_format) + "″";
+						label25.Text = "Y: " + y4_arcsec.ToString(arcsec_format) + "″";
+						label26.Text = "Y: " + y4_arcsec.ToString(arcsec_format) + "″";
 						TimeSpan span10 = DateTime.Now - put10_graph_time;
 						waveformPlot2.PlotYAppend(RealAngle4Y, span10.Milliseconds * 0.001);
 						put10_graph_time = DateTime.Now;
@@ -1065,7 +1065,7 @@ namespace DWL5000_Graphical_Display
 						panel1.Visible = false;
 						panel2.Visible = false;
 						panel3.Visible = true;
-						label12.Text = "X:" + convert_to_arc(RealAngle4X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle4Y).ToString(DWL5800 + "") + "″";
+						label12.Text = "X:" + convert_to_arc(RealAngle4X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle4Y).ToString(arcsec_format) + "″";
 						pictureBox7.Top = (int)((-(int)(RealAngle4Y * 4 * 4000) + 22400) * 0.01);
 						pictureBox7.Left = (int)(((int)(RealAngle4X * 4 * 4000) + 21600) * 0.01);
 						label12.Top = (int)((-(int)(RealAngle4Y * 4 * 4000) + 22400 - 2000) * 0.01);
@@ -1074,7 +1074,7 @@ namespace DWL5000_Graphical_Display
 						panel1.Visible = false;
 						panel2.Visible = true;
 						panel3.Visible = false;
-						label9.Text = "X:" + convert_to_arc(RealAngle4X).ToString(DWL5800 + "") + "″" + "    Y:" + convert_to_arc(RealAngle4Y).ToString(DWL5800 + "") + "″";
+						label9.Text = "X:" + convert_to_arc(RealAngle4X).ToString(arcsec_format) + "″" + "    Y:" + convert_to_arc(RealAngle4Y).ToString(arcsec_format) + "″";
 						pictureBox6.Top = (int)((-(int)(RealAngle4Y * 4 * 2000) + 22400) * 0.01);
 						pictureBox6.Left = (int)(((int)(RealAngle4X * 4 * 2000) + 21600) * 0.01);
 						label9.Top = (int)((-(int)(RealAngle4Y * 4 * 2000) + 22400 - 2000) * 0.01);
@@ -1145,7 +1145,7 @@ namespace DWL5000_Graphical_Display
 
 		// Over-range limit in degrees, and the number format of the arc-second readouts.
 		private float max_value = 15;
-		private string DWL5800 = "N1";
+		private string arcsec_format = "N1";
 
 		private DateTime put3_graph_time, put4_graph_time, put5_graph_time, put6_graph_time;
 		private DateTime put7_graph_time, put8_graph_time, put9_graph_time, put10_graph_time;
