@@ -33,7 +33,7 @@ namespace DWL5000_Graphical_Display
             this.progressBar_count = new System.Windows.Forms.ProgressBar();
             this.btn_proceed_reset = new System.Windows.Forms.Button();
             this.label_status = new System.Windows.Forms.Label();
-            this.timer__reset_count = new System.Windows.Forms.Timer(this.components);
+            this.timer_reset_count = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // button_close
@@ -53,9 +53,9 @@ namespace DWL5000_Graphical_Display
             this.progressBar_count.Size = new System.Drawing.Size(863, 23);
             this.progressBar_count.TabIndex = 17;
             // 
-            // timer__reset_count
+            // timer_reset_count
             // 
-            this.timer__reset_count.Tick += new System.EventHandler(this.timer_count_Tick);
+            this.timer_reset_count.Tick += new System.EventHandler(this.timer_count_Tick);
             // 
             // btn_proceed_reset
             // 
@@ -100,6 +100,6 @@ namespace DWL5000_Graphical_Display
         private System.Windows.Forms.ProgressBar progressBar_count;
         private System.Windows.Forms.Button btn_proceed_reset;
         private System.Windows.Forms.Label label_status;
-        private System.Windows.Forms.Timer timer__reset_count;
+        private System.Windows.Forms.Timer timer_reset_count;
     }
 }

@@ -46,7 +46,7 @@ namespace DWL5000_Graphical_Display
         {
             button_click_counter = button_click_counter + 1;
 
-            timer__reset_count.Enabled = true; //to start the reset count
+            timer_reset_count.Enabled = true; //to start the reset count
             // Each click takes a new start time, so pressing again restarts the measured interval
             // while the click counter keeps growing.
             start = System.DateTime.Now;
@@ -69,7 +69,7 @@ namespace DWL5000_Graphical_Display
             progressBar_count.Value = Math.Min(progressBar_count.Maximum, progressBar_count.Value + progressbar_divider);
             if (reset_count >= max_timer_count)
             {
-                timer__reset_count.Enabled = false;
+                timer_reset_count.Enabled = false;
                 reset_on = false;
                 reset_step_done = true;
                 label_status.Text = "The factory reset of the sensor(s) is done.";
