@@ -48,8 +48,6 @@ namespace DWL5000_Graphical_Display
 
             int counter = ports.Count();
 
-            SerialInitialization frmSerialInitialization = new SerialInitialization();
-
             // With no ports found the list stays empty and only the "COM port" placeholder text
             // shows.
             for (int i = 0; i < counter; i++)
