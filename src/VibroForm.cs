@@ -6,8 +6,8 @@ namespace DWL5000_Graphical_Display
     /// <summary>
     /// Live view of up to four vibration channels. A UI timer scales and plots readings, and a
     /// background worker logs them into excel_vblock3 every Interval_fixed. The grid holds blocks
-    /// of six columns: column k*6 is the sample number, +1..+4 are sensors 1-4, +5 is the timestamp
-    /// and +6 is used only for the "&gt;&gt;" block marker.
+    /// of six columns: column block*6 is the sample number, +1..+4 are sensors 1-4, +5 is the
+    /// timestamp and +6 is used only for the "&gt;&gt;" block marker.
     /// </summary>
     public class VibroForm : System.Windows.Forms.Form
     {
@@ -20,7 +20,7 @@ namespace DWL5000_Graphical_Display
         private int vibro_sensor1_value, vibro_sensor2_value, vibro_sensor3_value, vibro_sensor4_value;
         private int scale_counter, scale_rate;
         private int instant_j;
-        private int k;
+        private int block;
         int dataadd = 0;
         private float max_1, min_1, max_scale_1, min_scale_1, max_2, min_2, max_scale_2, min_scale_2, max_3, min_3, max_scale_3, min_scale_3, max_4, min_4, max_scale_4, min_scale_4;
         private float Vibro_sensor1_RealVibro, Vibro_sensor2_RealVibro, Vibro_sensor3_RealVibro, Vibro_sensor4_RealVibro;
@@ -29,7 +29,7 @@ namespace DWL5000_Graphical_Display
         private DateTime recorddata_start, target_time;
         private TimeSpan Interval, Interval_fixed;
         int durationadd = 200; int j = 1;
-        long h = 1; long h_1 = 1; long h_2 = 1; long h_3 = 1; long h_4 = 1; long h_5 = 1; long h_6 = 1; long h_7 = 1;
+        long sample_number = 1; long h_1 = 1; long h_2 = 1; long h_3 = 1; long h_4 = 1; long h_5 = 1; long h_6 = 1; long h_7 = 1;
         TimeSpan hold_time = new TimeSpan(0, 0, 0);
 
         int count; int random_number;
@@ -535,74 +535,74 @@ namespace DWL5000_Graphical_Display
                             {
                                 // 864000 samples at 200 ms each is 172800 s, or 48 hours of logging.
                                 // Past that, the else branch ends capture.
-                                if ((switch2.Enabled == true) && (StartToCapture == true) && (h <= 864000))
+                                if ((switch2.Enabled == true) && (StartToCapture == true) && (sample_number <= 864000))
                                 {
                                     if (MainForm.sensor1_connected == true)
                                     {
                                         Vibro_sensor1_RealVibro = ((vibro_sensor1_value - offset1) * scale_rate) / 10000;
-                                        excel_vblock3[j, 1 + (k * 6)] = Vibro_sensor1_RealVibro.ToString("N3");
+                                        excel_vblock3[j, 1 + (block * 6)] = Vibro_sensor1_RealVibro.ToString("N3");
 
                                     }
                                     else
                                     {
-                                        excel_vblock3[j, 1 + (k * 6)] = "---";
+                                        excel_vblock3[j, 1 + (block * 6)] = "---";
                                     }
 
                                     if (MainForm.sensor2_connected == true)
                                     {
                                         Vibro_sensor2_RealVibro = ((vibro_sensor2_value - offset2) * scale_rate) / 10000;
-                                        excel_vblock3[j, 2 + (k * 6)] = Vibro_sensor2_RealVibro.ToString("N3");
+                                        excel_vblock3[j, 2 + (block * 6)] = Vibro_sensor2_RealVibro.ToString("N3");
                                     }
                                     else
                                     {
-                                        excel_vblock3[j, 2 + (k * 6)] = "---";
+                                        excel_vblock3[j, 2 + (block * 6)] = "---";
                                     }
                                     if (MainForm.sensor3_connected == true)
                                     {
                                         Vibro_sensor3_RealVibro = ((vibro_sensor3_value - offset3) * scale_rate) / 10000;
-                                        excel_vblock3[j, 3 + (k * 6)] = Vibro_sensor3_RealVibro.ToString("N3");
+                                        excel_vblock3[j, 3 + (block * 6)] = Vibro_sensor3_RealVibro.ToString("N3");
                                     }
                                     else
                                     {
-                                        excel_vblock3[j, 3 + (k * 6)] = "---";
+                                        excel_vblock3[j, 3 + (block * 6)] = "---";
                                     }
 
                                     if (MainForm.sensor4_connected == true)
                                     {
                                         Vibro_sensor4_RealVibro = ((vibro_sensor4_value - offset4) * scale_rate) / 10000;
-                                        excel_vblock3[j, 4 + (k * 6)] = Vibro_sensor4_RealVibro.ToString("N3");
+                                        excel_vblock3[j, 4 + (block * 6)] = Vibro_sensor4_RealVibro.ToString("N3");
                                     }
                                     else
                                     {
-                                           excel_vblock3[j, 4 + (k * 6)] = "---";
+                                           excel_vblock3[j, 4 + (block * 6)] = "---";
                                     }
                                 
                                  
                                     // Row 55999 of each block is filled with ">>" markers instead of
                                     // data, and logging moves to the next six-column block. j is set
                                     // to 0 so that the increment below puts the next sample on row 1.
-                                    // h is not advanced on marker rows, so sample numbers stay
-                                    // consecutive across blocks.
+                                    // sample_number is not advanced on marker rows, so sample numbers
+                                    // stay consecutive across blocks.
                                     if (j % 55999 == 0)
                                     {
-                                        excel_vblock3[j, 1 + (k * 6)] = ">>";
-                                        excel_vblock3[j, 2 + (k * 6)] = ">>";
-                                        excel_vblock3[j, 3 + (k * 6)] = ">>";
-                                        excel_vblock3[j, 4 + (k * 6)] = ">>";
-                                        excel_vblock3[j, 5 + (k * 6)] = ">>";
-                                        excel_vblock3[j, 6 + (k * 6)] = ">>";
+                                        excel_vblock3[j, 1 + (block * 6)] = ">>";
+                                        excel_vblock3[j, 2 + (block * 6)] = ">>";
+                                        excel_vblock3[j, 3 + (block * 6)] = ">>";
+                                        excel_vblock3[j, 4 + (block * 6)] = ">>";
+                                        excel_vblock3[j, 5 + (block * 6)] = ">>";
+                                        excel_vblock3[j, 6 + (block * 6)] = ">>";
 
-                                        k = k + 1;
+                                        block = block + 1;
                                         j = 0;
                                     }
                                     else
                                     {
-                                            // Column k*6 holds the running sample number h. That
+                                            // Column block*6 holds the running sample_number. That
                                             // number is global across blocks, unlike j, which is the
                                             // row within the current block.
-                                            excel_vblock3[j, (k * 6)] = h;
-                                            excel_vblock3[j, 5 + (k * 6)] = (DateTime.Now).ToString("yyyy.MM.dd HH:mm:ss.fftt");
-                                        h = h + 1;
+                                            excel_vblock3[j, (block * 6)] = sample_number;
+                                            excel_vblock3[j, 5 + (block * 6)] = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss.fftt");
+                                        sample_number = sample_number + 1;
                                     }
                                 
                                     j = j + 1;
@@ -613,7 +613,7 @@ namespace DWL5000_Graphical_Display
                                 }
                                 else
                                 {
-                                    if (h > 864000)
+                                    if (sample_number > 864000)
                                     {
                                         // Capture is ended through the UI thread once the sample limit
                                         // has been reached.
@@ -671,8 +671,8 @@ namespace DWL5000_Graphical_Display
          
 
         /// <summary>
-        /// Cancels any logging and empties rows 1..55999 of columns +1..+6 in every block from 0 to
-        /// k. It then resets the counters so the next Start writes from row 1.
+        /// Cancels any logging and empties rows 1..55999 of columns +0..+6 in every block up to the
+        /// current one. It then resets the counters so the next Start writes from row 1.
         /// </summary>
         private void button_clear_Click(object sender, System.EventArgs e)
         {
@@ -689,9 +689,9 @@ namespace DWL5000_Graphical_Display
 
             try
             {
-                // Blocks 0 through k inclusive are cleared, because k is the block currently being
-                // filled.
-                for (int n = 0; n <=k; n++)
+                // Blocks 0 through block inclusive are cleared, because block is the one currently
+                // being filled.
+                for (int n = 0; n <=block; n++)
                 {
                     for (int i = 0; i < 55999; i++)
                     {
@@ -705,7 +705,7 @@ namespace DWL5000_Graphical_Display
                     }
                 }
 
-                h = 1;
+                sample_number = 1;
                 h_1 = 1;
                 h_2 = 1;
                 h_3 = 1;
@@ -714,7 +714,7 @@ namespace DWL5000_Graphical_Display
                 h_6 = 1;
                 h_7 = 1; 
                 j = 1;
-                k = 0;
+                block = 0;
                 instant_j = 0;
             }
             catch (Exception ex)
