@@ -484,8 +484,7 @@ namespace DWL5000_Graphical_Display
             knob4.Enabled = false;
             // j resumes one row after the last row written before Stop, because Stop stores j - 1
             // in instant_j. After Clear, instant_j is 0 and logging restarts at row 1.
-            j = 1;
-            j = j + instant_j;
+            j = 1 + instant_j;
               
             // Logging runs only with the display switch on. Otherwise the switch handler starts
             // the worker once it is turned on.
@@ -767,8 +766,7 @@ namespace DWL5000_Graphical_Display
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    C1.Win.C1FlexGrid.FileFlags flags = new C1.Win.C1FlexGrid.FileFlags();
-                    excel_vblock3.SaveGrid(saveFileDialog.FileName, C1.Win.C1FlexGrid.FileFormatEnum.Excel, flags);
+                    excel_vblock3.SaveGrid(saveFileDialog.FileName, C1.Win.C1FlexGrid.FileFormatEnum.Excel, new C1.Win.C1FlexGrid.FileFlags());
                     this.Cursor = Cursors.Default;
 
                     System.Windows.Forms.MessageBox.Show("Data is saved");
