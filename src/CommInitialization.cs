@@ -25,7 +25,7 @@ namespace DWL5000_Graphical_Display
             comboBox_comm.Items.Add("Bluetooth");         
         }
 
-        public int commmode
+        public int CommMode
         {
             get { return mode; }
         }
@@ -53,22 +53,22 @@ namespace DWL5000_Graphical_Display
                 // serial settings window.
                 if (comboBox_comm.Text.Equals("USB (CONTROL BOX)"))              //USB
                 {
-                    mainform.Commode = 1;
+                    mainform.CommMode = 1;
                     mainform.Show();
                 }
                 else if (comboBox_comm.Text.Equals("RS232"))                    //RS232
                 {
-                    mainform.Commode = 2;
+                    mainform.CommMode = 2;
                     serial_init.Show();
                 }
                 else if (comboBox_comm.Text.Equals("RS485"))                    //RS485
                 {
-                    mainform.Commode = 3;
+                    mainform.CommMode = 3;
                     serial_init.Show();
                 }
                 else if (comboBox_comm.Text.Equals("Bluetooth"))                    //BLUETOOTH
                 {
-                    mainform.Commode = 5;
+                    mainform.CommMode = 5;
                     mainform.Show();
                 }
             }

@@ -34,7 +34,7 @@ namespace DWL5000_Graphical_Display
         public static SerialPort serial_port;
 
         // 1 USB, 2 RS232, 3 RS485, 5 Bluetooth.
-        public int Commode;
+        public int CommMode;
         public string Port_Name;
 
         private DualbubbleForm dualbubble;

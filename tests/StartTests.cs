@@ -26,7 +26,7 @@ public class StartTests : FormTest
         var main = Get<MainForm>(dialog, "mainform");
         Assert.False(dialog.Visible);
         Assert.True(main.Visible);
-        Assert.Equal(5, main.Commode);
+        Assert.Equal(5, main.CommMode);
         Assert.Equal(SerialPort.GetPortNames()[0], MainForm.serial_port.PortName);
         Assert.True(MainForm.serial_port.IsOpen);
     }
